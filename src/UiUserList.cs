@@ -1,0 +1,21 @@
+using UnityEngine;
+using UnityEngine.UI;
+using VRC.Core;
+
+public partial class UiUserList : UiVRCList
+{
+    /// <summary>
+    /// Kinds of list the user panel can show; None means no list.
+    /// </summary>
+    public enum ListType
+    {
+        None,
+        InWorld,
+        FriendRequests,
+        OnlineFriends,
+        OfflineFriends,
+        Invites,
+        Search,
+        FavoriteFriends
+    }
+}
