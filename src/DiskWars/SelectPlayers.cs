@@ -159,7 +159,7 @@ namespace DiskWars
 		[HideInInspector] public List<TronDisc> discs;
 		[HideInInspector] public VRCSDK2.VRC_DataStorage dataStorage;
 		private int gameMode;
-		private int localPlayerIndex;
+		private int localPlayerIndex = -1;
 		private int maxDiscs;
 		private int numberOfPlayers;
 		private int playersInGame;
@@ -254,6 +254,23 @@ namespace DiskWars
 		[RPC]
 		public void HitColorEffect(int playerIndex)
 		{
+			// The click effect flashes in the colour of the slot that was hit. Other indices keep
+			// the effect's own colour.
+			var effect = Instantiate(clickEffect);
+			effect.SetActive(true);
+
+			var color = playerIndex switch
+			{
+				0 => player1Color,
+				1 => player2Color,
+				2 => player3Color,
+				3 => player4Color,
+				_ => (Color?)null
+			};
+
+			if (color.HasValue)
+				foreach (var effectRenderer in effect.GetComponentsInChildren<Renderer>())
+					effectRenderer.material.color = color.Value;
 		}
 
 		public void Player4Scored()
@@ -337,6 +354,7 @@ namespace DiskWars
 
 		private void Awake()
 		{
+			Instance = this;
 		}
 
 		public void ArenaColor(int gameModeTemp)
@@ -394,7 +412,17 @@ namespace DiskWars
 
 		public int FindPosForJoin()
 		{
-			return default;
+			// Red join labels are slots 0 and up, blue ones follow them. A label that still reads
+			// "Join" is free.
+			for (var i = 0; i < redPlayersText.Length; i++)
+				if (redPlayersText[i].text == "Join")
+					return i;
+
+			for (var i = 0; i < bluePlayersText.Length; i++)
+				if (bluePlayersText[i].text == "Join")
+					return redPlayersText.Length + i;
+
+			return -1;
 		}
 
 		public void SendOut()

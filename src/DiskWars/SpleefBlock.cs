@@ -30,7 +30,7 @@ namespace DiskWars
         /// The RPC attribute lets SetBlockActive be invoked remotely, so its name and its (bool,
         /// bool) signature must stay as they are for remote calls to match.
         /// </summary>
-        [RPC]
+        [VRC.SDKBase.RPC]
         public void SetBlockActive(bool active, bool notify)
         {
         }

@@ -1,0 +1,96 @@
+// Stand-in for the app maker's SDK (VRC.SDKBase): one local player who is the master, ownership
+// per GameObject, and the scene components that the project's scripts are wired to.
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using UnityEngine;
+
+namespace VRC.SDKBase
+{
+	/// <summary>Marks a method that the network may call by name.</summary>
+	[AttributeUsage(AttributeTargets.Method, AllowMultiple = true)]
+	public class RPC : Attribute
+	{
+		public enum Destination { All, Others, Owner, Master, Local, AllBufferOne, AllBuffered, OthersBuffered, TargetPlayer }
+		public readonly Destination[] allowedTargets;
+		public RPC(params Destination[] allowedTargets) { this.allowedTargets = allowedTargets; }
+	}
+
+	public partial class VRCPlayerApi
+	{
+		private static int nextId = 1;
+		public int playerId { get; } = nextId++;
+		public string displayName { get; set; } = "Player";
+		public bool isLocal { get; set; } = true;
+		public bool isMaster { get; set; } = true;
+		public Vector3 position { get; set; }
+		public Quaternion rotation { get; set; } = Quaternion.identity;
+		public Vector3 GetPosition() => position;
+		public Quaternion GetRotation() => rotation;
+		public void TeleportTo(Vector3 teleportPos, Quaternion teleportRot) { position = teleportPos; rotation = teleportRot; }
+		public bool IsOwner(GameObject obj) => Networking.GetOwner(obj) == this;
+		public static bool IsValid(VRCPlayerApi player) => player != null;
+		public bool IsValid() => true;
+	}
+
+	public static partial class Networking
+	{
+		private static readonly ConditionalWeakTable<GameObject, VRCPlayerApi> owners = new ConditionalWeakTable<GameObject, VRCPlayerApi>();
+
+		/// <summary>The one local player; a test may set it to null (no player yet).</summary>
+		public static VRCPlayerApi LocalPlayer { get; set; } = new VRCPlayerApi { displayName = "LocalPlayer" };
+		public static bool IsMaster => LocalPlayer != null && LocalPlayer.isMaster;
+		/// <summary>Whether the network is congested: a setting of the stand-in.</summary>
+		public static bool IsClogged { get; set; }
+		public static bool IsNetworkSettled => true;
+		public static DateTime GetNetworkDateTime() => DateTime.UtcNow;
+		public static double GetServerTimeInSeconds() => Time.time;
+
+		/// <summary>The master (the local player) owns what nobody took.</summary>
+		public static VRCPlayerApi GetOwner(GameObject obj) => obj != null && owners.TryGetValue(obj, out var p) ? p : LocalPlayer;
+		public static void SetOwner(VRCPlayerApi player, GameObject obj)
+		{
+			if (obj == null) return;
+			owners.Remove(obj);
+			if (player != null) owners.Add(obj, player);
+		}
+		public static bool IsOwner(GameObject obj) => LocalPlayer != null && GetOwner(obj) == LocalPlayer;
+		public static bool IsOwner(VRCPlayerApi player, GameObject obj) => player != null && GetOwner(obj) == player;
+		public static void Destroy(GameObject obj) => UnityEngine.Object.Destroy(obj);
+	}
+
+	public partial class VRC_SceneDescriptor : MonoBehaviour { }
+
+	public partial class VRC_Trigger : MonoBehaviour
+	{
+		[Serializable]
+		public class CustomTriggerTarget
+		{
+			public GameObject TriggerObject;
+			public string CustomName;
+		}
+	}
+
+	public partial class VRC_DataStorage : MonoBehaviour
+	{
+		public enum VrcDataType { None, Bool, Int, Float, String, SerializeBytes, SerializeObject, Other }
+
+		[Serializable]
+		public class VrcDataElement
+		{
+			public string name;
+			public VrcDataType type;
+			public bool valueBool;
+			public int valueInt;
+			public float valueFloat;
+			public string valueString;
+		}
+
+		public VrcDataElement[] data = new VrcDataElement[0];
+	}
+}
+
+namespace VRC.Udon
+{
+	public partial class UdonBehaviour : MonoBehaviour { }
+}
