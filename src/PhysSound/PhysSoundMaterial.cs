@@ -1,0 +1,6 @@
+namespace PhysSound
+{
+    public class PhysSoundMaterial
+    {
+    }
+}

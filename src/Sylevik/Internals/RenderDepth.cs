@@ -1,0 +1,6 @@
+namespace Sylevik.Internals
+{
+    public class RenderDepth
+    {
+    }
+}
