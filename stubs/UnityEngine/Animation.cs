@@ -1,5 +1,8 @@
-// Stand-in for the Unity engine's humanoid animation: the bone ids only; nothing is animated.
+// Stand-in for the Unity engine's humanoid animation: the bone ids and the Animator component
+// only; nothing is animated.
 namespace UnityEngine
 {
 	public enum HumanBodyBones { }
+
+	public partial class Animator : Behaviour { }
 }
