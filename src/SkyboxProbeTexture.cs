@@ -10,13 +10,6 @@ public struct CollisionEventData {
     public UnityEngine.Collider collider;
 }
 
-public struct GameObjectEventData {
-    
-    public ObjectEventKind kind;
-    
-    public UnityEngine.GameObject gameObject;
-}
-
 /// <summary>
 /// Each array code is its element code plus 18: UdonShort 1 pairs with UdonShortArray 19, and
 /// Color32 18 with Color32Array 36. UdonString 37 has no array form.

@@ -1,5 +1,15 @@
-// Stand-in for the Unity engine's UI Image: a graphic that keeps its values; nothing is drawn.
+// Stand-in for the Unity engine's UI Image and event data: a graphic that keeps its values; nothing is drawn.
 namespace UnityEngine.UI
 {
 	public partial class Image : MaskableGraphic { }
+}
+
+namespace UnityEngine.EventSystems
+{
+	public partial class EventSystem : UIBehaviour { }
+
+	public partial class BaseEventData
+	{
+		public BaseEventData(EventSystem eventSystem) { }
+	}
 }

@@ -1,0 +1,13 @@
+// Stand-in for the app maker's SDK3 (VRC.SDK3.*): the types that the project's scripts name.
+using UnityEngine;
+
+namespace VRC.SDK3.Avatars.ScriptableObjects
+{
+	public partial class VRCExpressionsMenu : ScriptableObject
+	{
+		public partial class Control
+		{
+			public partial class Parameter { }
+		}
+	}
+}
