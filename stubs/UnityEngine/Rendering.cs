@@ -49,9 +49,16 @@ namespace UnityEngine
 		public static void Clear(bool clearDepth, bool clearColor, Color backgroundColor) { }
 	}
 
-	public partial class Mesh : Object { }
+	public partial class Mesh : Object
+	{
+		public Vector3[] vertices { get; set; } = new Vector3[0];
+		public int vertexCount => vertices.Length;
+	}
 
-	public partial class MeshFilter : Component { }
+	public partial class MeshFilter : Component
+	{
+		public Mesh sharedMesh { get; set; }
+	}
 
 	public partial class Sprite : Object { }
 

@@ -61,6 +61,8 @@ namespace VRC.SDKBase
 
 	public partial class VRC_SceneDescriptor : MonoBehaviour { }
 
+	public partial class VRC_AvatarDescriptor : MonoBehaviour { }
+
 	public partial class VRC_Trigger : MonoBehaviour
 	{
 		[Serializable]
@@ -88,6 +90,17 @@ namespace VRC.SDKBase
 
 		public VrcDataElement[] data = new VrcDataElement[0];
 	}
+}
+
+// The SDK's performance validation namespaces: the project imports them but uses none of their types.
+namespace VRC.SDKBase.Validation.Performance
+{
+	internal static class NamespaceMarker { }
+}
+
+namespace VRC.SDKBase.Validation.Performance.Stats
+{
+	internal static class NamespaceMarker { }
 }
 
 namespace VRC.Udon

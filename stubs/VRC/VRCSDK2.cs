@@ -7,6 +7,8 @@ namespace VRCSDK2
 
 	public partial class VRC_AudioBank : MonoBehaviour { }
 
+	public partial class VRC_AvatarDescriptor : VRC.SDKBase.VRC_AvatarDescriptor { }
+
 	public partial class VRC_CombatSystem : MonoBehaviour { }
 
 	public partial class VRC_Pickup : MonoBehaviour

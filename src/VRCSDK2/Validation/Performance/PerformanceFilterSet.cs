@@ -5,8 +5,9 @@ namespace VRCSDK2.Validation.Performance
 {
     /// <summary>
     /// Lets the set be created from Unity's Assets &gt; Create menu as an asset file.
+    /// New assets from this menu entry start with the file name PerformanceRules.
     /// </summary>
-    [CreateAssetMenu(fileName = "New Performance Filter Set", menuName = "VRCSDK/Validation/Performance/Performance Filter Set", order = 2)]
+    [CreateAssetMenu(menuName = "WeldaRia/Avatar Performance Rule Set", fileName = "PerformanceRules", order = 34)]
     public class PerformanceFilterSet : ScriptableObject
     {
         /// <summary>

@@ -5,8 +5,9 @@ namespace VRCSDK2.Validation.Performance
 {
     /// <summary>
     /// Lets designers create this set as a project asset from the Create menu.
+    /// This also defaults to PerformanceRules and menu order 34, matching the rule set.
     /// </summary>
-    [CreateAssetMenu]
+    [CreateAssetMenu(menuName = "WeldaRia/Avatar Performance Scanner Set", fileName = "PerformanceRules", order = 34)]
     public class PerformanceScannerSet : ScriptableObject
     {
         /// <summary>

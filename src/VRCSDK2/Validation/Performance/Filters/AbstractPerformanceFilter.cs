@@ -1,3 +1,5 @@
+using System;
+using System.Collections;
 using UnityEngine;
 
 namespace VRCSDK2.Validation.Performance.Filters
@@ -7,5 +9,70 @@ namespace VRCSDK2.Validation.Performance.Filters
     /// </summary>
     public abstract class AbstractPerformanceFilter : ScriptableObject
     {
+        public enum FilterType
+        {
+            Rendering
+        }
+
+        /// <summary>
+        /// The filter's limit for each rank, indexed by Rank; set on the asset.
+        /// </summary>
+        public float[] limits = new float[0];
+
+        private GameObject targetObject;
+
+        /// <summary>
+        /// The stats of the avatar that the filter runs on.
+        /// </summary>
+        protected PerformanceStats PerformanceStats { get; private set; }
+
+        /// <summary>
+        /// Runs the filter on an avatar: takes its stats, then iterates the filter's results.
+        /// </summary>
+        public IEnumerator Run(GameObject avatar, IPerformanceResult resultHandler)
+        {
+            targetObject = avatar;
+            PerformanceStats = new PerformanceStats(avatar);
+            return IterateResults(avatar, PerformanceStats, resultHandler);
+        }
+
+        /// <summary>
+        /// Reports messages to the handler and yields the filter's result; a filter without rules yields none.
+        /// </summary>
+        public virtual IEnumerator IterateResults(GameObject targetObject, IPerformanceStats preFilterStats, IPerformanceResult resultHandler)
+        {
+            yield break;
+        }
+
+        protected T GetFilterLimit<T>(Rank rank)
+        {
+            return (T)Convert.ChangeType(limits[(int)rank], typeof(T));
+        }
+
+        /// <summary>
+        /// A value past the poor limit is Poor, past the average limit Average, else Excellent.
+        /// </summary>
+        protected static Rank CalculateRank(int value, int averageLimit, int poorLimit)
+        {
+            if (value > poorLimit)
+                return Rank.Poor;
+            return value > averageLimit ? Rank.Average : Rank.Excellent;
+        }
+
+        /// <summary>
+        /// What a filter yields as its outcome: its rank (a null yield only waits a frame).
+        /// </summary>
+        protected static object Result(Rank rank)
+        {
+            return rank;
+        }
+
+        /// <summary>
+        /// The components of that type on the avatar, inactive children included.
+        /// </summary>
+        protected T[] FindPerformanceStats<T>() where T : Component
+        {
+            return targetObject.GetComponentsInChildren<T>(true);
+        }
     }
 }

@@ -7,6 +7,11 @@ namespace VRCSDK2.Validation.Performance.Filters
     [CreateAssetMenu(menuName = "VRC/Performance Filter/Dynamic Bone")]
     public sealed class DynamicBonePerformanceFilter : AbstractPerformanceFilter
     {
+        public override IEnumerator IterateResults(GameObject targetObject, IPerformanceStats preFilterStats, IPerformanceResult resultHandler)
+        {
+            return Compute();
+        }
+
         /// <summary>
         /// Coroutine that yields once per bone and once per collider, spreading the scan over
         /// frames. Colliders are gathered first and added to the bounds only after all bones are

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+namespace VRCSDK2.Validation.Performance.Stats
+{
+	public class AvatarPerformanceStatsLevel : ScriptableObject
+	{
+	}
+}

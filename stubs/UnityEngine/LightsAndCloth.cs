@@ -1,0 +1,14 @@
+// Stand-in for the Unity engine's skinned and line renderers, lights and cloth: they keep their values.
+namespace UnityEngine
+{
+	public partial class SkinnedMeshRenderer : Renderer
+	{
+		public Mesh sharedMesh { get; set; }
+	}
+
+	public partial class LineRenderer : Renderer { }
+
+	public partial class Light : Behaviour { }
+
+	public partial class Cloth : Component { }
+}
