@@ -4,6 +4,9 @@ namespace UnityEngine.EventSystems
 	public partial class UIBehaviour : MonoBehaviour
 	{
 		public virtual bool IsActive() => isActiveAndEnabled;
+		protected virtual void Awake() { }
+		protected virtual void Start() { }
+		protected virtual void OnDestroy() { }
 	}
 }
 
@@ -20,7 +23,14 @@ namespace UnityEngine.UI
 		public virtual void SetMaterialDirty() { }
 		public void CrossFadeAlpha(float alpha, float duration, bool ignoreTimeScale) => color = new Color(color.r, color.g, color.b, alpha);
 		public void CrossFadeColor(Color targetColor, float duration, bool ignoreTimeScale, bool useAlpha) => color = targetColor;
+		public virtual Texture mainTexture => null;
+		public virtual void SetNativeSize() { }
+		protected virtual void UpdateMaterial() { }
+		protected virtual void OnPopulateMesh(VertexHelper vh) { }
+		[System.Obsolete] protected virtual void OnFillVBO(System.Collections.Generic.List<UIVertex> vbo) { }
 	}
+
+	public partial class VertexHelper { }
 
 	public partial class MaskableGraphic : Graphic
 	{
@@ -38,6 +48,8 @@ namespace UnityEngine.UI
 
 namespace UnityEngine
 {
+	public partial struct UIVertex { }
+
 	public enum TextAnchor { UpperLeft, UpperCenter, UpperRight, MiddleLeft, MiddleCenter, MiddleRight, LowerLeft, LowerCenter, LowerRight }
 
 	public partial class Material : Object { }

@@ -3,7 +3,7 @@ using System;
 
 namespace UnityEngine
 {
-	public class PropertyAttribute : Attribute { }
+	public class PropertyAttribute : Attribute { public int order { get; set; } }
 	[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
 	public class TooltipAttribute : PropertyAttribute { public readonly string tooltip; public TooltipAttribute(string tooltip) { this.tooltip = tooltip; } }
 	[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]

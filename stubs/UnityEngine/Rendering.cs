@@ -65,6 +65,13 @@ namespace UnityEngine
 	public partial class Light : Behaviour { }
 
 	public partial class Gradient { }
+
+	public enum ScaleMode { }
+}
+
+namespace UnityEngine.Sprites
+{
+	public static partial class DataUtility { }
 }
 
 namespace UnityEngine.Rendering

@@ -1,0 +1,6 @@
+namespace VRC
+{
+	public class PoseRecorder
+	{
+	}
+}

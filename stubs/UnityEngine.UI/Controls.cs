@@ -1,0 +1,31 @@
+// Stand-in for the Unity engine's UI controls, canvases and pointer events: the types that the
+// project's scripts name; a pointer event is a call to the handler.
+namespace UnityEngine
+{
+	public partial class CanvasRenderer : Component { }
+}
+
+namespace UnityEngine.EventSystems
+{
+	public partial class PointerEventData { }
+
+	public partial interface IPointerClickHandler { void OnPointerClick(PointerEventData eventData); }
+
+	public partial interface IPointerDownHandler { void OnPointerDown(PointerEventData eventData); }
+
+	public partial interface IPointerUpHandler { void OnPointerUp(PointerEventData eventData); }
+
+	public partial interface IPointerEnterHandler { void OnPointerEnter(PointerEventData eventData); }
+
+	public partial interface IPointerExitHandler { void OnPointerExit(PointerEventData eventData); }
+}
+
+namespace UnityEngine.UI
+{
+	public partial class Selectable : EventSystems.UIBehaviour { }
+
+	public partial class InputField : Selectable
+	{
+		public virtual void OnPointerDown(EventSystems.PointerEventData eventData) { }
+	}
+}
