@@ -22,9 +22,9 @@ namespace VRCSDK2.Validation.Performance.Filters
         private GameObject targetObject;
 
         /// <summary>
-        /// The stats of the avatar that the filter runs on.
+        /// The stats of the avatar that the filter last ran on.
         /// </summary>
-        protected PerformanceStats PerformanceStats { get; private set; }
+        public PerformanceStats PerformanceStats { get; private set; }
 
         /// <summary>
         /// Runs the filter on an avatar: takes its stats, then iterates the filter's results.

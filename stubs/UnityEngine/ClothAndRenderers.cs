@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine's skinned and line renderers, lights and cloth: they keep their values.
+// Stand-in for the Unity engine's skinned and line renderers and cloth: they keep their values.
 namespace UnityEngine
 {
 	public partial class SkinnedMeshRenderer : Renderer
@@ -7,8 +7,6 @@ namespace UnityEngine
 	}
 
 	public partial class LineRenderer : Renderer { }
-
-	public partial class Light : Behaviour { }
 
 	public partial class Cloth : Component { }
 }
