@@ -54,6 +54,15 @@ public sealed class HighlightsFXStandalone : HighlightsFX
     }
 
     /// <summary>
+    /// Callback for <c>MonoBehaviour.OnEnable</c>.
+    /// </summary>
+    private void OnEnable()
+    {
+        // Pre-render callback
+        camera.AddCommandBuffer(CameraEvent.BeforeImageEffectsOpaque, highlightsBuffer);
+    }
+
+    /// <summary>
     /// Callback for <c>MonoBehaviour.OnDisable</c>.
     /// </summary>
     private void OnDisable()

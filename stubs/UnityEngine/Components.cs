@@ -26,6 +26,7 @@ namespace UnityEngine
 		public void SetVector(string name, Vector4 value) => properties[name] = value;
 		public Vector4 GetVector(string name) => Get<Vector4>(name);
 		public void SetTexture(string name, Texture value) => properties[name] = value;
+		public void SetTexture(int nameID, Texture value) => SetTexture(Shader.PropertyName(nameID), value);
 		public Texture GetTexture(string name) => Get<Texture>(name);
 		public void SetMatrix(string name, Matrix4x4 value) => properties[name] = value;
 		public void EnableKeyword(string keyword) => properties["keyword:" + keyword] = true;
@@ -36,8 +37,15 @@ namespace UnityEngine
 
 	public partial class Shader : Object
 	{
+		private static readonly Dictionary<int, string> propertyNames = new Dictionary<int, string>();
 		public static Shader Find(string name) => new Shader { name = name };
-		public static int PropertyToID(string name) => name.GetHashCode();
+		public static int PropertyToID(string name)
+		{
+			var id = name.GetHashCode();
+			propertyNames[id] = name;
+			return id;
+		}
+		internal static string PropertyName(int id) => propertyNames.TryGetValue(id, out var name) ? name : id.ToString();
 	}
 
 	public partial class Texture : Object
