@@ -9,6 +9,11 @@ public class ShowSliderValue : MonoBehaviour
 
     private Text valueText;
 
+    private void Awake()
+    {
+        valueText = GetComponentInChildren<Text>();
+    }
+
     public void UpdateLabel(float value)
     {
         if (valueText == null)

@@ -132,7 +132,7 @@ public class TweenButton : MonoBehaviour, IPointerEnterHandler, IPointerExitHand
         if (isDefault)
         {
             target.DOLocalMove(new Vector3(stateDefault.offset.x, stateDefault.offset.y, newPos.z), 0.2f);
-            target.DOLocalRotate(stateDefault.offset, 0.2f, RotateMode.Fast);
+            target.DOLocalRotate(new Vector3(0, 0, stateDefault.offset.z), 0.2f, RotateMode.Fast);
         }
     }
 

@@ -53,4 +53,6 @@ namespace UnityEngine
 	public enum TextAnchor { UpperLeft, UpperCenter, UpperRight, MiddleLeft, MiddleCenter, MiddleRight, LowerLeft, LowerCenter, LowerRight }
 
 	public partial class Material : Object { }
+
+	public partial class CanvasGroup : Behaviour { }
 }

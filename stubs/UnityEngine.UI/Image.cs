@@ -2,6 +2,13 @@
 namespace UnityEngine.UI
 {
 	public partial class Image : MaskableGraphic { }
+
+	public partial class RawImage : MaskableGraphic
+	{
+		public Texture texture { get; set; }
+	}
+
+	public partial class Slider : Selectable { }
 }
 
 namespace UnityEngine.EventSystems

@@ -1,10 +1,17 @@
 // Stand-in for the Unity engine's events (UnityEngine.Events) and scene loading
-// (UnityEngine.SceneManagement): the typed event calls its listeners in order; the rest are only named.
+// (UnityEngine.SceneManagement): the events call their listeners in order; the rest are only named.
 using System.Collections.Generic;
 
 namespace UnityEngine.Events
 {
-	public partial class UnityEvent { }
+	public delegate void UnityAction();
+
+	public partial class UnityEvent
+	{
+		private readonly List<UnityAction> listeners = new List<UnityAction>();
+		public void AddListener(UnityAction call) => listeners.Add(call);
+		public void Invoke() { foreach (var call in listeners.ToArray()) call(); }
+	}
 
 	public delegate void UnityAction<T0>(T0 arg0);
 

@@ -49,10 +49,16 @@ namespace UnityEngine
 		public static void Clear(bool clearDepth, bool clearColor, Color backgroundColor) { }
 	}
 
+	/// <summary>Keeps its vertices, uvs and triangles; as in the engine, reading an array gives a copy.</summary>
 	public partial class Mesh : Object
 	{
-		public Vector3[] vertices { get; set; } = new Vector3[0];
-		public int vertexCount => vertices.Length;
+		private Vector3[] vertexList = { };
+		private Vector2[] uvList = { };
+		private int[] triangleList = { };
+		public Vector3[] vertices { get => (Vector3[])vertexList.Clone(); set => vertexList = (Vector3[])value.Clone(); }
+		public Vector2[] uv { get => (Vector2[])uvList.Clone(); set => uvList = (Vector2[])value.Clone(); }
+		public int vertexCount => vertexList.Length;
+		public int[] triangles { get => (int[])triangleList.Clone(); set => triangleList = (int[])value.Clone(); }
 	}
 
 	public partial class MeshFilter : Component

@@ -63,6 +63,11 @@ namespace VRC.SDKBase
 
 	public partial class VRC_AvatarDescriptor : MonoBehaviour { }
 
+	/// <summary>Marks a UI platform whose shape the pointer can hit.</summary>
+	public partial class VRC_UiShape : MonoBehaviour { }
+
+	public partial class VRC_AnimationController : MonoBehaviour { }
+
 	public partial class VRC_Trigger : MonoBehaviour
 	{
 		[Serializable]
