@@ -18,4 +18,22 @@ public partial class UiUserList : UiVRCList
         Search,
         FavoriteFriends
     }
+
+    protected override void FetchPage(int page)
+    {
+    }
+
+    protected override bool IsValidItem(object item)
+    {
+        return false;
+    }
+
+    protected override void SetPickerContent(VRCUiContentButton picker, object item)
+    {
+    }
+
+    protected override string GetItemId(object item)
+    {
+        return null;
+    }
 }

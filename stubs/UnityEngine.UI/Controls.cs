@@ -1,8 +1,10 @@
-// Stand-in for the Unity engine's UI controls, canvases and pointer events: the types that the
-// project's scripts name; a pointer event is a call to the handler.
+// Stand-in for the Unity engine's UI controls, canvases, layout components and pointer events: the
+// types that the project's scripts name; a pointer event is a call to the handler; nothing is drawn.
 namespace UnityEngine
 {
 	public partial class CanvasRenderer : Component { }
+
+	public partial class Canvas : Behaviour { }
 }
 
 namespace UnityEngine.EventSystems
@@ -28,4 +30,12 @@ namespace UnityEngine.UI
 	{
 		public virtual void OnPointerDown(EventSystems.PointerEventData eventData) { }
 	}
+
+	public partial class Button : Selectable { }
+
+	public partial class Toggle : Selectable { }
+
+	public partial class LayoutElement : EventSystems.UIBehaviour { }
+
+	public partial class GridLayoutGroup : EventSystems.UIBehaviour { }
 }

@@ -1,8 +1,17 @@
-// Stand-in for the Unity engine's humanoid animation: the bone ids and the Animator component
-// only; nothing is animated.
+// Stand-in for the Unity engine's humanoid animation: the bone ids, the Animator component,
+// controllers, clips and the playable director only; nothing is animated.
 namespace UnityEngine
 {
 	public enum HumanBodyBones { }
 
 	public partial class Animator : Behaviour { }
+
+	public partial class RuntimeAnimatorController : Object { }
+
+	public partial class AnimationClip : Object { }
+}
+
+namespace UnityEngine.Playables
+{
+	public partial class PlayableDirector : Behaviour { }
 }

@@ -1,7 +1,14 @@
-// Stand-in for the app maker's web-API library (VRC.Core): the user record and its groups, and the
-// requests sent to the server (each gets an id; nothing answers).
+// Stand-in for the app maker's web-API library (VRC.Core): the user record and its groups, the model
+// base, the server environment, and the requests sent to the server (each gets an id; nothing answers).
 namespace VRC.Core
 {
+	public enum ApiServerEnvironment { }
+
+	public partial class ApiModel
+	{
+		public enum SupportedPlatforms { }
+	}
+
 	public partial class APIUser
 	{
 		public enum AvatarFavoriteGroups { }

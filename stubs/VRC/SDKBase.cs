@@ -68,6 +68,13 @@ namespace VRC.SDKBase
 
 	public partial class VRC_AnimationController : MonoBehaviour { }
 
+	public partial class VRC_EventHandler : MonoBehaviour
+	{
+		public partial class VrcEvent { }
+	}
+
+	public partial interface IVRCEventProvider { }
+
 	public partial class VRC_Trigger : MonoBehaviour
 	{
 		[Serializable]
