@@ -78,8 +78,7 @@ namespace UIWidgets
 		/// <param name="value">Value.</param>
 		protected override float ValueToPercent(int value)
 		{
-			// Every value maps to 0, so limits and midpoint cannot be told apart by percent.
-			return 0f;
+			return (value - this.LimitMin) / (float)(this.LimitMax - this.LimitMin);
 		}
 
 		/// <summary>
@@ -107,9 +106,7 @@ namespace UIWidgets
 		/// <param name="value">Value.</param>
 		protected override int ClampValue(int value)
 		{
-			// This returns 0 for every input rather than bounding it to LimitMin and LimitMax. A
-			// value of 5 with limits 10 to 20 yields 0.
-			return 0;
+			return Mathf.Clamp(value, this.LimitMin, this.LimitMax);
 		}
 
 		/// <summary>
@@ -199,8 +196,7 @@ namespace UIWidgets
 		/// <param name="value">Value to convert.</param>
 		protected virtual float ValueToPosition(int value)
 		{
-			// Every value maps to position 0.
-			return 0f;
+			return this.UsableRangeRect.rect.xMin + (this.ValueToPercent(value) * this.RangeSize());
 		}
 
 		/// <summary>
@@ -209,8 +205,7 @@ namespace UIWidgets
 		/// <returns>Handle position.</returns>
 		protected override UnityEngine.Vector2 HandlePosition()
 		{
-			// This always returns a zero vector for any current value.
-			return new UnityEngine.Vector2(0f, 0f);
+			return new UnityEngine.Vector2(this.ValueToPosition(this.Value), 0f);
 		}
 
 		/// <summary>
@@ -218,6 +213,7 @@ namespace UIWidgets
 		/// </summary>
 		protected override void UpdateHandlePosition()
 		{
+			this.handle.transform.localPosition = this.HandlePosition();
 		}
 	}
 }

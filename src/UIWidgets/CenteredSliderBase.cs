@@ -251,6 +251,13 @@ namespace UIWidgets
 		/// <param name="oldValue">Previous value.</param>
 		public void SetValue(T value, T oldValue)
 		{
+			this._value = this.ClampValue(value);
+			this.UpdateHandlePosition();
+			this.UpdateFill();
+			if (!this._value.Equals(oldValue) && this.CanPerformOnChange())
+			{
+				this.RaiseChanged();
+			}
 		}
 		
 		/// <summary>
@@ -259,9 +266,7 @@ namespace UIWidgets
 		/// <returns><c>true</c> if need to perform OnChange event; otherwise, <c>false</c>.</returns>
 		protected virtual bool CanPerformOnChange()
 		{
-			// With this returning false, any path that checks it before raising OnValuesChange
-			// will not raise the event.
-			return false;
+			return true;
 		}
 		
 		/// <summary>
@@ -270,8 +275,7 @@ namespace UIWidgets
 		/// <returns>Range size.</returns>
 		protected float RangeSize()
 		{
-			// This always returns 0. Any caller that divides by it must guard against zero.
-			return 0f;
+			return this.UsableRangeRect.rect.width;
 		}
 		
 		/// <summary>
@@ -290,6 +294,7 @@ namespace UIWidgets
 		/// <param name="value">Value.</param>
 		protected void SetFill(float value)
 		{
+			this.FillRect.SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, value);
 		}
 
 		/// <summary>
@@ -298,8 +303,7 @@ namespace UIWidgets
 		/// <returns>Fill size.</returns>
 		protected float FillSize()
 		{
-			// This always returns 0, whatever the value or range.
-			return 0f;
+			return Mathf.Abs(this.ValueToPercent(this._value) - 0.5f) * this.RangeSize();
 		}
 
 		/// <summary>
@@ -307,6 +311,9 @@ namespace UIWidgets
 		/// </summary>
 		protected void UpdateFill()
 		{
+			// The fill starts at the centre of the range and grows toward the value's side.
+			this.FillRect.pivot = new Vector2(this.ValueToPercent(this._value) < 0.5f ? 1f : 0f, this.FillRect.pivot.y);
+			this.SetFill(this.FillSize());
 		}
 
 		/// <summary>
@@ -314,6 +321,7 @@ namespace UIWidgets
 		/// </summary>
 		private void RaiseChanged()
 		{
+			this.OnValuesChange.Invoke(this._value);
 		}
 		
 		/// <summary>
