@@ -37,7 +37,7 @@ public partial class USpeaker : MonoBehaviour
 
 	public TransmitMode SpeakerMode;
 
-	public BandwidthMode BandwidthMode;
+	public AudioBandwidth BandwidthMode;
 
 	public BitRate CurrentBitrate;
 
@@ -161,7 +161,7 @@ public partial class USpeaker : MonoBehaviour
 
 	private int droppedFrames;
 
-	private BandwidthMode lastBandwidthMode;
+	private AudioBandwidth lastBandwidthMode;
 
 	private int bitrateIndex;
 

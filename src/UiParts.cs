@@ -103,3 +103,19 @@ namespace UI.InputController
 namespace VRC.DataModel
 {
 }
+
+public class UiCursorRaycaster
+{
+}
+
+public class CursorHighlight
+{
+}
+
+public class VRCUiSelectedOutline
+{
+}
+
+public class VRCStandaloneInputModule
+{
+}

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using VRC.SDKBase;
+using VRC_Pickup = VRCSDK2.VRC_Pickup;
 
 public abstract class VRCUiCursor : MonoBehaviour
 {
@@ -26,11 +27,15 @@ public abstract class VRCUiCursor : MonoBehaviour
 		Other = 0x80
 	}
 
-	public enum Hand
+	public enum CursorHandedness
 	{
 		None = 0,
 		Right = 1,
 		Left = 2
+	}
+
+	public enum CursorState
+	{
 	}
 
 	public class CursorHit
@@ -83,7 +88,7 @@ public abstract class VRCUiCursor : MonoBehaviour
 
 	private VRCPlayer selectedPlayer;
 
-	public Hand handedness;
+	public CursorHandedness handedness;
 
 	private CursorHighlight primaryHighlight;
 

@@ -1,6 +1,7 @@
 using System;
 using UnityEngine;
 using VRC.SDKBase;
+using VRC_Pickup = VRCSDK2.VRC_Pickup;
 using System.Collections.Generic;
 
 public class VRCUiCursorManager : MonoBehaviour

@@ -1,4 +1,9 @@
-// Stand-in for Photon networking (ExitGames.Client.Photon and the global Photon types): the types that the project's scripts name.
+// Stand-in for Photon networking (Photon.Pun, ExitGames.Client.Photon and the global Photon types): the types that the project's scripts name.
+namespace Photon.Pun
+{
+	public partial class PhotonView : UnityEngine.MonoBehaviour { }
+}
+
 namespace ExitGames.Client.Photon
 {
 	public partial class EventData { }

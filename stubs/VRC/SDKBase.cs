@@ -66,6 +66,8 @@ namespace VRC.SDKBase
 	/// <summary>Marks a UI platform whose shape the pointer can hit.</summary>
 	public partial class VRC_UiShape : MonoBehaviour { }
 
+	public partial class VRC_Interactable : MonoBehaviour { }
+
 	public partial class VRC_AnimationController : MonoBehaviour { }
 
 	public partial class VRC_EventHandler : MonoBehaviour

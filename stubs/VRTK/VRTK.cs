@@ -12,6 +12,12 @@ namespace VRTK
 
 	public partial class VRTK_BasicTeleport : MonoBehaviour { }
 
+	public partial class VRTK_DestinationMarker : MonoBehaviour { }
+
+	public partial class VRTK_InteractTouch : MonoBehaviour { }
+
+	public partial class VRTK_ControllerTrackedCollider : MonoBehaviour { }
+
 	public partial class VRTK_CustomRaycast : MonoBehaviour { }
 
 	public partial class VRTK_SDKControllerReady : MonoBehaviour { }
