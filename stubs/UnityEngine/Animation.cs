@@ -1,5 +1,5 @@
 // Stand-in for the Unity engine's humanoid animation: the bone ids, the Animator component,
-// controllers, clips and the playable director only; nothing is animated.
+// controllers, clips, animation curves and the playable director only; nothing is animated.
 namespace UnityEngine
 {
 	public enum HumanBodyBones { }
@@ -9,6 +9,8 @@ namespace UnityEngine
 	public partial class RuntimeAnimatorController : Object { }
 
 	public partial class AnimationClip : Object { }
+
+	public partial class AnimationCurve { }
 }
 
 namespace UnityEngine.Playables

@@ -6,7 +6,14 @@ namespace UnityEngine
 		public Mesh sharedMesh { get; set; }
 	}
 
-	public partial class LineRenderer : Renderer { }
+	/// <summary>Keeps the points that it is asked to draw.</summary>
+	public partial class LineRenderer : Renderer
+	{
+		private Vector3[] positions = new Vector3[2];
+		public int positionCount { get => positions.Length; set => System.Array.Resize(ref positions, value); }
+		public void SetPosition(int index, Vector3 position) => positions[index] = position;
+		public Vector3 GetPosition(int index) => positions[index];
+	}
 
 	public partial class Cloth : Component { }
 }

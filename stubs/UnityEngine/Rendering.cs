@@ -70,6 +70,10 @@ namespace UnityEngine
 
 	public partial class Light : Behaviour { }
 
+	public enum LightType { }
+
+	public enum LightShadows { }
+
 	public partial class Gradient { }
 
 	public enum ScaleMode { }

@@ -11,3 +11,18 @@ namespace VRC.SDK3.Avatars.ScriptableObjects
 		}
 	}
 }
+
+namespace VRC.SDK3.Components
+{
+	public partial class VRCPickup : MonoBehaviour { }
+}
+
+namespace VRC.SDK3.Components.Video
+{
+	public enum VideoError { }
+}
+
+namespace VRC.SDK3.Dynamics.Contact.Components
+{
+	public partial class VRCContactReceiver : MonoBehaviour { }
+}

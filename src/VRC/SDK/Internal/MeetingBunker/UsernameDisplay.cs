@@ -18,7 +18,7 @@ namespace VRC.SDK.Internal.MeetingBunker
         /// <summary>
         /// Room-shared storage that the timer state is written to and read from.
         /// </summary>
-        public VRC_DataStorage VRCdata;
+        public VRCSDK2.VRC_DataStorage VRCdata;
         private float elapsedTime;
         private bool isRunning;
         /// <summary>

@@ -59,7 +59,7 @@ namespace VRC.SDK.Internal.ModularPieces
         /// <summary>
         /// Triggers the explosion.
         /// </summary>
-        [VRC.SDK.Internal.RPC]
+        [VRC.SDKBase.RPC]
         public void Explode()
         {
         }

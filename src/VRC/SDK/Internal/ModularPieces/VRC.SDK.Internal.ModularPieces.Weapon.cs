@@ -16,7 +16,7 @@ namespace VRC.SDK.Internal.ModularPieces
 		/// </summary>
 		[FieldOffset(Offset = "0x18")]
 		[Token(Token = "0x4004670")]
-		protected VRC_DataStorage dataStorage;
+		protected VRCSDK2.VRC_DataStorage dataStorage;
 
 		/// <summary>
 		/// Public, so Unity serializes it and it can be set per instance in the inspector. It is

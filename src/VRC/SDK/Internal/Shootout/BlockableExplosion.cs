@@ -418,7 +418,7 @@ namespace VRC.SDK.Internal.Shootout
 		/// </summary>
 		[Token(Token = "0x6012F33")]
 		[Address(RVA = "0x39A20A0", Offset = "0x39A0AA0", VA = "0x1839A20A0")]
-		[Attribute(Name = "RPC", RVA = "0x19F910", Offset = "0x19ED10")]
+		[Il2CppDummyDll.Attribute(Name = "RPC", RVA = "0x19F910", Offset = "0x19ED10")]
 		public void Explode()
 		{
 		}

@@ -1,5 +1,7 @@
 using System;
+using System.Collections;
 using UnityEngine;
+using VRC.SDK3.Components;
 
 namespace VRC.SDK.Internal.Shootout
 {
@@ -46,5 +48,64 @@ namespace VRC.SDK.Internal.Shootout
 		/// The callback takes the projectile itself as its only argument.
 		/// </summary>
 		public Action<UnsyncedProjectile> onDestroyed;
+
+		private IEnumerator Start()
+		{
+			for (;;)
+			{
+				var position = transform.position;
+				// Half of gravity times this frame's delta time. It grows by the same amount each
+				// pass that continues, so the predicted end bends further down frame by frame.
+				var gravityOffset = Physics.gravity / 2f * Time.deltaTime;
+				var previousEndPosition = position;
+				// Waiting one frame lets the next read of the position give the distance moved
+				// this frame, which is used as velocity.
+				yield return null;
+				var keepGoing = 1;
+				while (keepGoing != 0)
+				{
+					var currentPosition = transform.position;
+					var velocity = currentPosition - position;
+					var predictedEnd = currentPosition + velocity + gravityOffset;
+					var predictionStep = predictedEnd - previousEndPosition;
+					var travelled = currentPosition - previousEndPosition;
+					float fraction;
+					// A zero vector gives the ray no direction, so it is not cast. The ray length
+					// covers distance travelled plus prediction plus velocity. For example, 2 + 1
+					// + 2 casts 5 units. Triggers are ignored.
+					if (travelled != Vector3.zero && Physics.Raycast(previousEndPosition, travelled, out var hitInfo,
+							travelled.magnitude + predictionStep.magnitude + velocity.magnitude,
+							LayerMask.GetMask("Environment", "Walkthrough") | Layers.EnvironmentProps, QueryTriggerInteraction.Ignore))
+					{
+						// Objects tagged InstantBullet use the full distance to the hit point,
+						// without the 0.1 pullback.
+						if (string.Equals(hitInfo.collider.gameObject.tag, "InstantBullet"))
+						{
+							var toHit = hitInfo.point - previousEndPosition;
+							fraction = toHit.magnitude;
+						}
+						else
+							fraction = hitInfo.distance - 0.1f;
+					}
+					else
+						fraction = 1f;
+
+					// Any non-negative fraction, including 1 when nothing is hit, places the
+					// projectile along the previous-to-predicted segment and ends the coroutine.
+					if (fraction >= 0f)
+					{
+						transform.position = Vector3.Lerp(previousEndPosition, predictedEnd, fraction);
+						yield break;
+					}
+					previousEndPosition = predictedEnd;
+					position = currentPosition;
+					gravityOffset += Physics.gravity / 2f * Time.deltaTime;
+					yield return null;
+					// Leaving the inner loop sends control back to the outer loop, which resamples
+					// position and gravity from scratch.
+					keepGoing = 0;
+				}
+			}
+		}
 	}
 }

@@ -9,12 +9,17 @@ namespace VRC.SDK.Internal.Shootout
 	{
 		[Token(Token = "0x40047A7")]
 		[FieldOffset(Offset = "0x18")]
-		[Attribute(Name = "TooltipAttribute", RVA = "0x1B62F0", Offset = "0x1B56F0")]
-		public Collider cuffTrigger;
+		[Il2CppDummyDll.Attribute(Name = "TooltipAttribute", RVA = "0x1B62F0", Offset = "0x1B56F0")]
+		public Collider lassoColldier;
 
 		[Token(Token = "0x40047A8")]
 		[FieldOffset(Offset = "0x20")]
 		public Lasso lasso;
+
+		/// <summary>
+		/// Set once the projectile's trigger meets another collider; the lasso stops moving it then.
+		/// </summary>
+		public bool CollisionDetected { get; private set; }
 
 		[Token(Token = "0x60132A3")]
 		[Address(RVA = "0x34E4CF0", Offset = "0x34E36F0", VA = "0x1834E4CF0")]
@@ -26,6 +31,7 @@ namespace VRC.SDK.Internal.Shootout
 		[Address(RVA = "0x34E4A20", Offset = "0x34E3420", VA = "0x1834E4A20")]
 		private void OnTriggerEnter(Collider other)
 		{
+			CollisionDetected = true;
 		}
 	}
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
+using VRC.SDK.Internal.MeetingBunker.EvsaDex;
 
 namespace VRC.SDK.Internal.Whiteboard.EvsaDex {
     [Serializable]

@@ -1,0 +1,11 @@
+using UnityEngine;
+
+namespace VRC.SDK.Internal.Hub
+{
+	/// <summary>
+	/// The component that MetadataManager requires beside it.
+	/// </summary>
+	public class HubMessenger : MonoBehaviour
+	{
+	}
+}

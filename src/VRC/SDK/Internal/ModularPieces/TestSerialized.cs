@@ -1,0 +1,9 @@
+using System;
+
+namespace VRC.SDK.Internal.ModularPieces
+{
+	[Serializable]
+	public class TestSerialized
+	{
+	}
+}
