@@ -93,15 +93,18 @@ namespace UnityEngine
 		private readonly Stack<IEnumerator> stack = new Stack<IEnumerator>();
 		internal bool done;
 		private float resumeAt = float.NegativeInfinity;
+		private int steppedFrame = -1;
 		private Coroutine waitingFor;
 
 		internal Coroutine(MonoBehaviour owner, IEnumerator routine) { this.owner = owner; root = routine; stack.Push(routine); }
 
-		internal bool Ready => !done && Time.time >= resumeAt && (waitingFor == null || waitingFor.done);
+		/// <summary>A coroutine resumes at the earliest on the frame after its last step (yield return null: next frame).</summary>
+		internal bool Ready => !done && Time.frameCount != steppedFrame && Time.time >= resumeAt && (waitingFor == null || waitingFor.done);
 
 		internal void Step()
 		{
 			waitingFor = null;
+			steppedFrame = Time.frameCount;
 			while (!done)
 			{
 				if (stack.Count == 0) { Finish(); return; }

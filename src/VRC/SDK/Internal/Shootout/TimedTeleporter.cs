@@ -27,6 +27,11 @@ namespace VRC.SDK.Internal.Shootout
 
         private bool isTeleporting;
 
+        /// <summary>
+        /// The meter's scale once Initialize has set it up; a cancelled teleport returns it there.
+        /// </summary>
+        private Vector3 progressStartScale;
+
         #region Event methods
 
         /// <summary>
@@ -60,19 +65,28 @@ namespace VRC.SDK.Internal.Shootout
                 // Keeps the scaler's y scale but forces x and z to 1, so the meter begins at a
                 // fixed footprint whatever it was authored with.
                 progressMeterScaler.transform.localScale = new Vector3(1, scale.y, 1);
+                progressStartScale = progressMeterScaler.transform.localScale;
             }
         }
 
         public void OnStarted()
         {
+            Initialize();
         }
 
         public void ClearTeleportState()
         {
+            isTeleporting = false;
+            timePassed = 0f;
+            canTeleport = true;
         }
 
         private void ResetProgress()
         {
+            if (progressMeterScaler != null)
+            {
+                progressMeterScaler.transform.localScale = progressStartScale;
+            }
         }
 
         [RPC]

@@ -1,0 +1,136 @@
+using System.Collections.Generic;
+using System.Reflection;
+using UnityEngine;
+using VRC.SDK.Internal.MeetingBunker.EvsaDex;
+using VRC.SDK.Internal.ModularPieces;
+using VRC.SDK.Internal.Shootout;
+using VRC.SDK.Internal.Whiteboard.EvsaDex;
+using Xunit;
+
+namespace Tests.Shootout
+{
+	public class PiecesTests : SceneTest
+	{
+		private static FieldInfo Field<T>(string name) => typeof(T).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic);
+
+		private static (TimedTeleporter, GameObject) Teleporter()
+		{
+			var teleporter = new GameObject("Teleporter").AddComponent<TimedTeleporter>();
+			teleporter.teleportingSound = new AudioClip();
+			teleporter.progressMeterScaler = new GameObject("Scaler");
+			teleporter.progressMeterScaler.transform.localScale = new Vector3(0.2f, 2f, 0.5f);
+			EngineHost.RunFrame();
+			return (teleporter, teleporter.progressMeterScaler);
+		}
+
+		[Fact]
+		public void TeleporterStartAddsItsSoundAndSquaresTheMeter()
+		{
+			var (teleporter, scaler) = Teleporter();
+
+			var sound = teleporter.GetComponent<AudioSource>();
+			Assert.Same(teleporter.teleportingSound, sound.clip);
+			Assert.False(sound.loop);
+			Assert.False(sound.playOnAwake);
+			Assert.Equal(new Vector3(1f, 2f, 1f), scaler.transform.localScale);
+		}
+
+		[Fact]
+		public void CancelTeleportClearsTheStateAndResetsTheMeter()
+		{
+			var (teleporter, scaler) = Teleporter();
+			scaler.transform.localScale = new Vector3(1f, 0.5f, 1f);
+			Field<TimedTeleporter>("isTeleporting").SetValue(teleporter, true);
+			Field<TimedTeleporter>("timePassed").SetValue(teleporter, 4f);
+			Field<TimedTeleporter>("canTeleport").SetValue(teleporter, false);
+
+			teleporter.CancelTeleport();
+
+			Assert.Equal(new Vector3(1f, 2f, 1f), scaler.transform.localScale);
+			Assert.Equal(false, Field<TimedTeleporter>("isTeleporting").GetValue(teleporter));
+			Assert.Equal(0f, Field<TimedTeleporter>("timePassed").GetValue(teleporter));
+			Assert.Equal(true, Field<TimedTeleporter>("canTeleport").GetValue(teleporter));
+		}
+
+		/// <summary>Starts a projectile at the origin and moves it 0.5 along z before its next frame.</summary>
+		private static (Transform, Vector3) FlyOneFrame()
+		{
+			var shot = new GameObject("Bullet").AddComponent<VRC.SDK.Internal.Shootout.UnsyncedProjectile>().transform;
+			EngineHost.RunFrame(0.1f);
+			var predictedEnd = new Vector3(0f, 0f, 1f) + Physics.gravity / 2f * 0.1f;
+			shot.position = new Vector3(0f, 0f, 0.5f);
+			EngineHost.RunFrame(0.1f);
+			return (shot, predictedEnd);
+		}
+
+		private static void Wall(float face, string tag = "Untagged")
+		{
+			var wall = new GameObject("Wall") { layer = LayerMask.NameToLayer("Environment"), tag = tag };
+			wall.transform.position = new Vector3(0f, 0f, face + 0.5f);
+			wall.AddComponent<BoxCollider>();
+		}
+
+		[Fact]
+		public void UnsyncedProjectileLandsOnItsPredictedEnd()
+		{
+			var (shot, predictedEnd) = FlyOneFrame();
+
+			Assert.Equal(predictedEnd, shot.position);
+		}
+
+		[Theory]
+		[InlineData("Untagged", 0.7f)]
+		[InlineData("InstantBullet", 0.8f)]
+		public void UnsyncedProjectileStopsAtAWallInItsPath(string tag, float landing)
+		{
+			Wall(0.8f, tag);
+
+			var (shot, _) = FlyOneFrame();
+
+			Assert.Equal(landing, shot.position.z, 4);
+		}
+
+		[Fact]
+		public void InkStrokeKeepsColorArtistAndId()
+		{
+			var stroke = new InkStroke { color = new Color(0.1f, 0.2f, 0.3f, 0.4f), artist = 7, id = 3 };
+
+			Assert.Equal(new Color(0.1f, 0.2f, 0.3f, 0.4f), stroke.color);
+			Assert.Equal(0, stroke.length);
+			Assert.Equal(7, stroke.artist);
+			Assert.Equal(3, stroke.id);
+		}
+
+		[Fact]
+		public void WhiteboardDrawingHoldsInkStrokes()
+		{
+			var drawing = new Drawing();
+			var stroke = new InkStroke { artist = 2 };
+			Field<Drawing>("strokes").SetValue(drawing, new List<InkStroke> { stroke });
+
+			drawing.DrawIndex = 1;
+
+			Assert.Same(stroke, drawing.Strokes[0]);
+			Assert.Equal(1, drawing.DrawIndex);
+		}
+
+		[Theory]
+		[InlineData(true, 1f)]
+		[InlineData(false, 0f)]
+		public void ForceMoverPushesAnEnteringBodyForwardWhileActive(bool active, float speed)
+		{
+			var mover = new GameObject("Mover").AddComponent<ForceMover>();
+			mover.transform.rotation = Quaternion.Euler(0f, 90f, 0f);
+			mover.force = 100f;
+			mover.IsActive = active;
+			var crate = new GameObject("Crate");
+			var body = crate.AddComponent<Rigidbody>();
+			body.mass = 2f;
+
+			mover.SendMessage("OnTriggerEnter", crate.AddComponent<BoxCollider>());
+
+			Assert.Equal(speed, body.velocity.x, 4);
+			Assert.Equal(speed, body.velocity.magnitude, 4);
+		}
+	}
+}
