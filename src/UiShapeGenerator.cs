@@ -3,6 +3,7 @@ using VRC.Udon;
 using UnityEngine;
 using UnityEngine.UI;
 using TMPro;
+using VRC.Udon.Common.Interfaces;
 
 //This script should be attached to the root of a "ui platform" to give it a nice shape
 //This lets your users interact when pointing slightly away from the UI.

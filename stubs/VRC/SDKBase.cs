@@ -121,3 +121,9 @@ namespace VRC.Udon
 {
 	public partial class UdonBehaviour : MonoBehaviour { }
 }
+
+// Imported by the project, which uses none of its types.
+namespace VRC.Udon.Common.Interfaces
+{
+	internal static class NamespaceMarker { }
+}
