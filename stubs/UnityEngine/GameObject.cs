@@ -79,10 +79,16 @@ namespace UnityEngine
 
 		internal void Detach(Component c)
 		{
-			if (c.awakened && c is Behaviour b && b.enabled && activeInHierarchy) c.Message("OnDisable");
+			Retire(c, activeInHierarchy);
+			components.Remove(c);
+		}
+
+		/// <summary>Sends a destroyed component its OnDisable (when it was running) and OnDestroy, and ends its coroutines.</summary>
+		private static void Retire(Component c, bool wasActive)
+		{
+			if (c.awakened && c is Behaviour b && b.enabled && wasActive) c.Message("OnDisable");
 			if (c.awakened) c.Message("OnDestroy");
 			if (c is MonoBehaviour mb) mb.StopAllCoroutines();
-			components.Remove(c);
 			c.destroyed = true;
 		}
 
@@ -92,13 +98,7 @@ namespace UnityEngine
 			var wasActive = activeInHierarchy;
 			foreach (Transform child in transform.Children()) child.gameObject.OnDestroyRequested();
 			foreach (var c in components.ToArray())
-			{
-				if (c is Transform) continue;
-				if (c.awakened && c is Behaviour b && b.enabled && wasActive) c.Message("OnDisable");
-				if (c.awakened) c.Message("OnDestroy");
-				if (c is MonoBehaviour mb) mb.StopAllCoroutines();
-				c.destroyed = true;
-			}
+				if (!(c is Transform)) Retire(c, wasActive);
 			transform.SetParent(null, false);
 			transform.destroyed = true;
 			all.Remove(this);
