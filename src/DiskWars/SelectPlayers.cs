@@ -1177,6 +1177,7 @@ namespace DiskWars
 
 		public void SetLocalPlayerIndex(int playerIndex)
 		{
+			localPlayerIndex = playerIndex;
 		}
 
 		[RPC]

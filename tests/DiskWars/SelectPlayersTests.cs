@@ -1,5 +1,4 @@
 using System.Linq;
-using System.Reflection;
 using DiskWars;
 using Example;
 using UnityEngine;
@@ -142,7 +141,7 @@ namespace Tests.DiskWars
 		}
 
 		[Fact]
-		public void StartGameClearsBoardsWithoutScoringNobody()
+		public void StartGameClearsBoardsAndScoresOnlyAHeldSlot()
 		{
 			arena.SetGameMode((int)GameModes.FreeForAll);
 			foreach (var t in arena.winnerText.Concat(arena.redScoreText).Concat(arena.blueScoreText))
@@ -151,6 +150,11 @@ namespace Tests.DiskWars
 			arena.StartGame();
 
 			Assert.All(arena.winnerText.Concat(arena.redScoreText).Concat(arena.blueScoreText), t => Assert.Equal("", t.text));
+
+			arena.SetLocalPlayerIndex(0);
+			arena.StartGame();
+
+			Assert.Equal(".", arena.redScoreText[0].text);
 		}
 
 		[Fact]
@@ -195,13 +199,16 @@ namespace Tests.DiskWars
 		[Fact]
 		public void TrainingButtonTakesAFreeJoinSlot()
 		{
-			var index = typeof(SelectPlayers).GetField("localPlayerIndex", BindingFlags.Instance | BindingFlags.NonPublic);
-			index.SetValue(arena, arena.resetPlayerPos.GetSiblingIndex());
+			arena.SetLocalPlayerIndex(arena.resetPlayerPos.GetSiblingIndex());
 			arena.redPlayersText[0].text = "Bob";
 
 			arena.TrainingButton();
 
-			Assert.Equal(1, index.GetValue(arena));
+			// The slot taken is the one that the round start scores: slot 1 flashes in its colour.
+			arena.SetGameMode((int)GameModes.FreeForAll);
+			arena.StartGame();
+			var effect = Object.FindObjectsOfType<MeshRenderer>().Single(r => r.name == "ClickEffect(Clone)");
+			Assert.Equal(Color.blue, effect.material.color);
 		}
 
 		[Fact]

@@ -84,7 +84,8 @@ namespace Tests.Shootout
 			Assert.Equal(new Vector3(0f, 0f, 70f), target.GetComponent<Rigidbody>().velocity);
 			Assert.Equal(new Vector3(0f, 0f, 1.5f), projectile.transform.position);
 			Assert.Equal(Vector3.one * 0.1f, projectile.transform.localScale);
-			Assert.False(projectile.gameObject.activeSelf);
+			Assert.True(lasso.shooting);
+			Assert.True(projectile.gameObject.activeSelf && projectile.lassoColldier.enabled);
 		}
 
 		[Theory]
@@ -104,7 +105,6 @@ namespace Tests.Shootout
 		public void WithoutAHitTheShotAimsLassoDistancePastTheOrigin()
 		{
 			var far = Target(20f);
-			lasso.shooting = true;
 			lasso.Shoot();
 			projectile.SendMessage("OnTriggerEnter", projectile.lassoColldier);
 
@@ -130,7 +130,6 @@ namespace Tests.Shootout
 		public void FlightMovesTheProjectileAndDrawsTheRopeUntilItCollides()
 		{
 			Target(5f);
-			lasso.shooting = true;
 			lasso.Shoot();
 
 			EngineHost.RunFrame(0.01f);
@@ -143,7 +142,8 @@ namespace Tests.Shootout
 			EngineHost.RunFrame(0.01f);
 			Assert.Equal(4.2f, projectile.transform.position.z, 3);
 
-			lasso.shooting = false;
+			Networking.SetOwner(new VRCPlayerApi { isLocal = false }, projectile.gameObject);
+			lasso.DestroyObjects();
 			EngineHost.RunFrame(0.01f);
 			Assert.False(projectile.gameObject.activeSelf);
 		}
@@ -152,7 +152,6 @@ namespace Tests.Shootout
 		public void FlightEndsPastLassoDistance()
 		{
 			Target(5f);
-			lasso.shooting = true;
 			lasso.Shoot();
 
 			EngineHost.RunFrame(0.1f);
@@ -164,14 +163,13 @@ namespace Tests.Shootout
 		[Fact]
 		public void DestroyObjectsEndsTheShotAndOnlyTheOwnerDestroysTheProjectile()
 		{
+			lasso.Shoot();
 			Networking.SetOwner(new VRCPlayerApi { isLocal = false }, projectile.gameObject);
-			lasso.shooting = true;
 			lasso.DestroyObjects();
 			Assert.False(lasso.shooting);
 			Assert.True(projectile != null);
 
-			Networking.SetOwner(Networking.LocalPlayer, projectile.gameObject);
-			lasso.shooting = true;
+			lasso.Shoot();
 			lasso.DestroyObjects();
 			Assert.False(lasso.shooting);
 			Assert.True(projectile == null);
@@ -193,7 +191,7 @@ namespace Tests.Shootout
 			lasso._Drop();
 			Assert.True(projectile != null);
 
-			lasso.shooting = true;
+			lasso.Shoot();
 			lasso._Drop();
 			Assert.False(lasso.shooting);
 			Assert.True(projectile == null);

@@ -50,7 +50,7 @@ namespace Tests.Validation
 		{
 			AddAudioSources(2, 3);
 
-			var results = Drain(Filter<AudioPerformanceFilter>(0, 2, 4).Run(avatar, report));
+			var results = Drain(Filter<AudioPerformanceFilter>(0, 2, 4).IterateResults(avatar, new PerformanceStats(avatar), report));
 
 			Assert.Equal(new object[] { Rank.Poor }, results);
 			var message = Assert.Single(report.messages);
@@ -65,7 +65,7 @@ namespace Tests.Validation
 		{
 			Child(avatar, "Cape").AddComponent<Cloth>();
 
-			var results = Drain(Filter<ClothPerformanceFilter>(0, 0, 2).Run(avatar, report));
+			var results = Drain(Filter<ClothPerformanceFilter>(0, 0, 2).IterateResults(avatar, new PerformanceStats(avatar), report));
 
 			Assert.Equal(new object[] { Rank.Average }, results);
 			Assert.Equal("Your avatar has currently have 1 cloth components. Too many cloths impacts performance.", Assert.Single(report.messages).Message);
@@ -80,7 +80,7 @@ namespace Tests.Validation
 		{
 			AddAudioSources(sources, 0);
 
-			var results = Drain(Filter<AudioPerformanceFilter>(0, 2, 4).Run(avatar, report));
+			var results = Drain(Filter<AudioPerformanceFilter>(0, 2, 4).IterateResults(avatar, new PerformanceStats(avatar), report));
 
 			Assert.Equal(new object[] { expected }, results);
 			Assert.Equal(expected == Rank.Excellent ? 0 : 1, report.messages.Count);
@@ -96,12 +96,12 @@ namespace Tests.Validation
 			var collider = Child(avatar, "Hip").AddComponent<DynamicBoneColliderBase>();
 			collider.transform.position = new Vector3(0, 2, 0);
 			bone.colliders.Add(collider);
-			var filter = Filter<DynamicBonePerformanceFilter>();
+			var stats = new PerformanceStats(avatar);
 
-			var results = Drain(filter.Run(avatar, report));
+			var results = Drain(Filter<DynamicBonePerformanceFilter>().IterateResults(avatar, stats, report));
 
 			Assert.Equal(2, results.Count);
-			var bounds = filter.PerformanceStats.PerformanceBounds.Value;
+			var bounds = stats.PerformanceBounds.Value;
 			Assert.Equal(new Vector3(0, 0, 0), bounds.min);
 			Assert.Equal(new Vector3(1, 2, 0), bounds.max);
 		}
@@ -120,12 +120,12 @@ namespace Tests.Validation
 			thin.m_Radius = 0.00001f;
 			still.colliders.Add(collider);
 			thin.colliders.Add(collider);
-			var filter = Filter<DynamicBonePerformanceFilter>();
+			var stats = new PerformanceStats(avatar);
 
-			var results = Drain(filter.Run(avatar, report));
+			var results = Drain(Filter<DynamicBonePerformanceFilter>().IterateResults(avatar, stats, report));
 
 			Assert.Equal(3, results.Count);
-			var bounds = filter.PerformanceStats.PerformanceBounds.Value;
+			var bounds = stats.PerformanceBounds.Value;
 			Assert.Equal(new Vector3(0, 1, 0), bounds.center);
 			Assert.Equal(Vector3.zero, bounds.size);
 		}

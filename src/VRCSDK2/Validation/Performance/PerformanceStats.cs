@@ -7,6 +7,7 @@ namespace VRCSDK2.Validation.Performance
 	{
 		ContainerComponentStatsImpl AudioSourceCount { get; }
 		ContainerComponentStatsImpl ClothCount { get; }
+		void AddTransformBoundsToPerformanceBounds(Transform transform);
 	}
 
 	/// <summary>

@@ -108,8 +108,9 @@ public partial class Lasso : MonoBehaviour {
                     {
                         Networking.SetOwner(Networking.LocalPlayer, lassoProjectile.gameObject);
                     }
-                    // The projectile and its collider follow the current shooting flag, so they
-                    // stay hidden and inert while shooting is false.
+                    // The owner starts the shot: the projectile and its collider follow the
+                    // shooting flag.
+                    shooting = true;
                     lassoProjectile.gameObject.SetActive(shooting);
                     lassoProjectile.lassoColldier.enabled = shooting;
                     lassoProjectile.transform.position = rayCastLoc.transform.position;

@@ -19,22 +19,12 @@ namespace VRCSDK2.Validation.Performance.Filters
         /// </summary>
         public float[] limits = new float[0];
 
-        private GameObject targetObject;
-
         /// <summary>
-        /// The stats of the avatar that the filter last ran on.
+        /// The avatar and the stats that the filter is running on, for the filters that keep them
+        /// from IterateResults.
         /// </summary>
-        public PerformanceStats PerformanceStats { get; private set; }
-
-        /// <summary>
-        /// Runs the filter on an avatar: takes its stats, then iterates the filter's results.
-        /// </summary>
-        public IEnumerator Run(GameObject avatar, IPerformanceResult resultHandler)
-        {
-            targetObject = avatar;
-            PerformanceStats = new PerformanceStats(avatar);
-            return IterateResults(avatar, PerformanceStats, resultHandler);
-        }
+        protected GameObject targetObject;
+        protected IPerformanceStats PerformanceStats;
 
         /// <summary>
         /// Reports messages to the handler and yields the filter's result; a filter without rules yields none.

@@ -9,6 +9,8 @@ namespace VRCSDK2.Validation.Performance.Filters
     {
         public override IEnumerator IterateResults(GameObject targetObject, IPerformanceStats preFilterStats, IPerformanceResult resultHandler)
         {
+            this.targetObject = targetObject;
+            PerformanceStats = preFilterStats;
             return Compute();
         }
 
