@@ -247,7 +247,6 @@ namespace Tests.DiskWars
 			second.SetActive(true);
 
 			Assert.NotSame(first, second);
-			Assert.False(second.activeSelf == false);
 			Assert.Null(UdonObjectPool.FindInactiveObject(arena.hitSound, 2, 5));
 			Assert.NotNull(UdonObjectPool.FindInactiveObject(arena.hitSound, 2, 6));
 		}

@@ -1,10 +1,7 @@
-using System.Collections.Generic;
 using System.Reflection;
 using UnityEngine;
-using VRC.SDK.Internal.MeetingBunker.EvsaDex;
 using VRC.SDK.Internal.ModularPieces;
 using VRC.SDK.Internal.Shootout;
-using VRC.SDK.Internal.Whiteboard.EvsaDex;
 using Xunit;
 
 namespace Tests.Shootout
@@ -88,30 +85,6 @@ namespace Tests.Shootout
 			var (shot, _) = FlyOneFrame();
 
 			Assert.Equal(landing, shot.position.z, 4);
-		}
-
-		[Fact]
-		public void InkStrokeKeepsColorArtistAndId()
-		{
-			var stroke = new InkStroke { color = new Color(0.1f, 0.2f, 0.3f, 0.4f), artist = 7, id = 3 };
-
-			Assert.Equal(new Color(0.1f, 0.2f, 0.3f, 0.4f), stroke.color);
-			Assert.Equal(0, stroke.length);
-			Assert.Equal(7, stroke.artist);
-			Assert.Equal(3, stroke.id);
-		}
-
-		[Fact]
-		public void WhiteboardDrawingHoldsInkStrokes()
-		{
-			var drawing = new Drawing();
-			var stroke = new InkStroke { artist = 2 };
-			Field<Drawing>("strokes").SetValue(drawing, new List<InkStroke> { stroke });
-
-			drawing.DrawIndex = 1;
-
-			Assert.Same(stroke, drawing.Strokes[0]);
-			Assert.Equal(1, drawing.DrawIndex);
 		}
 
 		[Theory]

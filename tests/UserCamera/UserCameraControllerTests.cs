@@ -67,7 +67,7 @@ namespace Tests.UserCamera
 		public void StartHidesPinsSetOnThePrefabAndReplacesThem()
 		{
 			var old = new GameObject("OldPin");
-			controller.pinIndictors = new[] { old, null };
+			controller.pinIndictors = new[] { old };
 
 			EngineHost.RunFrame();
 

@@ -25,10 +25,7 @@ namespace VRC.UserCamera
             }
             foreach (GameObject pinIndictor in pinIndictors)
             {
-                if (pinIndictor != null)
-                {
-                    pinIndictor.SetActive(false);
-                }
+                pinIndictor.SetActive(false);
             }
         }
 

@@ -36,7 +36,7 @@ namespace VRCSDK2.Validation.Performance.Scanners
 		/// </summary>
 		protected static bool LooksLikeAnAvatar(GameObject gameObject)
 		{
-			return gameObject != null && gameObject.GetComponent<VRC.SDKBase.VRC_AvatarDescriptor>() != null;
+			return gameObject.GetComponent<VRC.SDKBase.VRC_AvatarDescriptor>() != null;
 		}
 
 		/// <summary>
