@@ -8,18 +8,14 @@ using System.Reflection;
 
 namespace UnityEngine
 {
-	public enum HideFlags { None = 0, HideInHierarchy = 1, HideInInspector = 2, DontSaveInEditor = 4, NotEditable = 8, DontSaveInBuild = 16, DontUnloadUnusedAsset = 32, DontSave = 52, HideAndDontSave = 61 }
-
 	public partial class Object
 	{
 		private static int nextId = 1;
 		private readonly int instanceId = nextId++;
 		internal bool destroyed;
 		private string objectName;
-		public HideFlags hideFlags { get; set; }
 
 		public virtual string name { get => objectName ?? ""; set => objectName = value; }
-		public int GetInstanceID() => instanceId;
 		public override string ToString() => $"{name} ({GetType().FullName})";
 		public override int GetHashCode() => instanceId;
 		public override bool Equals(object other) => other is Object o ? this == o : other == null && destroyed;
@@ -35,11 +31,6 @@ namespace UnityEngine
 		public static implicit operator bool(Object o) => !(o is null) && !o.destroyed;
 
 		public static void Destroy(Object obj) => DestroyImmediate(obj);
-		public static void Destroy(Object obj, float t)
-		{
-			if (t <= 0f) { Destroy(obj); return; }
-			EngineHost.Schedule(Time.time + t, () => Destroy(obj));
-		}
 		public static void DestroyImmediate(Object obj) => DestroyImmediate(obj, false);
 		public static void DestroyImmediate(Object obj, bool allowDestroyingAssets)
 		{
@@ -47,12 +38,8 @@ namespace UnityEngine
 			obj.OnDestroyRequested();
 		}
 		internal virtual void OnDestroyRequested() => destroyed = true;
-		public static void DontDestroyOnLoad(Object target) { }
 
-		public static T FindObjectOfType<T>() where T : Object => FindObjectsOfType<T>().FirstOrDefault();
-		public static Object FindObjectOfType(Type type) => FindObjectsOfType(type).FirstOrDefault();
 		public static T[] FindObjectsOfType<T>() where T : Object => FindObjectsOfType(typeof(T)).Cast<T>().ToArray();
-		public static T[] FindObjectsOfType<T>(bool includeInactive) where T : Object => FindObjectsOfType(typeof(T), includeInactive).Cast<T>().ToArray();
 		public static Object[] FindObjectsOfType(Type type) => FindObjectsOfType(type, false);
 		public static Object[] FindObjectsOfType(Type type, bool includeInactive)
 		{
@@ -68,11 +55,8 @@ namespace UnityEngine
 		}
 
 		public static T Instantiate<T>(T original) where T : Object => (T)Clone(original, null, false, null, null);
-		public static T Instantiate<T>(T original, Transform parent) where T : Object => (T)Clone(original, parent, false, null, null);
-		public static T Instantiate<T>(T original, Transform parent, bool worldPositionStays) where T : Object => (T)Clone(original, parent, worldPositionStays, null, null);
 		public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object => (T)Clone(original, null, true, position, rotation);
 		public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation, Transform parent) where T : Object => (T)Clone(original, parent, true, position, rotation);
-		public static Object Instantiate(Object original, Vector3 position, Quaternion rotation) => Clone(original, null, true, position, rotation);
 
 		/// <summary>Copies the whole hierarchy field by field; references inside it point at the copy.</summary>
 		private static Object Clone(Object original, Transform parent, bool worldPositionStays, Vector3? position, Quaternion? rotation)
@@ -170,33 +154,12 @@ namespace UnityEngine
 		public GameObject gameObject => owner;
 		public Transform transform => owner?.transform;
 		public override string name { get => owner?.name ?? base.name; set { if (owner != null) owner.name = value; else base.name = value; } }
-		public string tag { get => owner.tag; set => owner.tag = value; }
-		public bool CompareTag(string t) => owner.CompareTag(t);
 		public T GetComponent<T>() => owner.GetComponent<T>();
-		public Component GetComponent(Type type) => owner.GetComponent(type);
-		public Component GetComponent(string type) => owner.GetComponent(type);
-		public bool TryGetComponent<T>(out T component) => owner.TryGetComponent(out component);
-		public T[] GetComponents<T>() => owner.GetComponents<T>();
-		public void GetComponents<T>(List<T> results) => owner.GetComponents(results);
-		public Component[] GetComponents(Type type) => owner.GetComponents(type);
 		public T GetComponentInChildren<T>() => owner.GetComponentInChildren<T>();
 		public T GetComponentInChildren<T>(bool includeInactive) => owner.GetComponentInChildren<T>(includeInactive);
-		public Component GetComponentInChildren(Type t) => owner.GetComponentInChildren(t);
 		public T[] GetComponentsInChildren<T>() => owner.GetComponentsInChildren<T>();
-		public T[] GetComponentsInChildren<T>(bool includeInactive) => owner.GetComponentsInChildren<T>(includeInactive);
-		public void GetComponentsInChildren<T>(bool includeInactive, List<T> results) => owner.GetComponentsInChildren(includeInactive, results);
-		public void GetComponentsInChildren<T>(List<T> results) => owner.GetComponentsInChildren(false, results);
-		public Component[] GetComponentsInChildren(Type t, bool includeInactive = false) => owner.GetComponentsInChildren(t, includeInactive);
 		public T GetComponentInParent<T>() => owner.GetComponentInParent<T>();
-		public T GetComponentInParent<T>(bool includeInactive) => owner.GetComponentInParent<T>(includeInactive);
-		public Component GetComponentInParent(Type t) => owner.GetComponentInParent(t);
-		public T[] GetComponentsInParent<T>(bool includeInactive = false) => owner.GetComponentsInParent<T>(includeInactive);
-		public void SendMessage(string methodName) => owner.SendMessage(methodName);
 		public void SendMessage(string methodName, object value) => owner.SendMessage(methodName, value);
-		public void SendMessage(string methodName, object value, SendMessageOptions options) => owner.SendMessage(methodName, value, options);
-		public void SendMessage(string methodName, SendMessageOptions options) => owner.SendMessage(methodName, null, options);
-		public void BroadcastMessage(string methodName, object parameter = null, SendMessageOptions options = SendMessageOptions.RequireReceiver) => owner.BroadcastMessage(methodName, parameter, options);
-		public void SendMessageUpwards(string methodName, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver) => owner.SendMessageUpwards(methodName, value, options);
 
 		internal override void OnDestroyRequested()
 		{
