@@ -32,12 +32,8 @@ namespace UnityEngine
 		public GameObject gameObject => this;
 		public string tag { get; set; } = "Untagged";
 		public int layer { get; set; }
-		public bool isStatic { get; set; }
-		public SceneManagement.Scene scene => default;
-		public bool CompareTag(string t) => tag == t;
 		public bool activeSelf => activeSelfValue;
 		public bool activeInHierarchy => !destroyed && activeSelfValue && (transform.parent == null || transform.parent.gameObject.activeInHierarchy);
-		[Obsolete] public bool active { get => activeInHierarchy; set => SetActive(value); }
 
 		internal void SetActiveSilently(bool value) => activeSelfValue = value;
 
@@ -133,12 +129,7 @@ namespace UnityEngine
 
 		public T GetComponent<T>() => (T)(object)GetComponent(typeof(T));
 		public Component GetComponent(Type type) => components.FirstOrDefault(c => type.IsInstanceOfType(c));
-		public Component GetComponent(string type) => components.FirstOrDefault(c => c.GetType().Name == type);
 		public bool TryGetComponent<T>(out T component) { component = GetComponent<T>(); return component != null; }
-		public bool TryGetComponent(Type type, out Component component) { component = GetComponent(type); return component != null; }
-		public T[] GetComponents<T>() => components.OfType<T>().ToArray();
-		public void GetComponents<T>(List<T> results) { results.Clear(); results.AddRange(components.OfType<T>()); }
-		public Component[] GetComponents(Type type) => components.Where(type.IsInstanceOfType).ToArray();
 
 		private IEnumerable<GameObject> SelfAndDescendants(bool includeInactive)
 		{
@@ -155,40 +146,19 @@ namespace UnityEngine
 
 		public T GetComponentInChildren<T>() => GetComponentInChildren<T>(false);
 		public T GetComponentInChildren<T>(bool includeInactive) => GetComponentsInChildren<T>(includeInactive).FirstOrDefault();
-		public Component GetComponentInChildren(Type type, bool includeInactive = false) => GetComponentsInChildren(type, includeInactive).FirstOrDefault();
 		public T[] GetComponentsInChildren<T>() => GetComponentsInChildren<T>(false);
 		public T[] GetComponentsInChildren<T>(bool includeInactive) => SelfAndDescendants(includeInactive).SelectMany(g => g.components.OfType<T>()).ToArray();
-		public void GetComponentsInChildren<T>(bool includeInactive, List<T> results) { results.Clear(); results.AddRange(GetComponentsInChildren<T>(includeInactive)); }
-		public void GetComponentsInChildren<T>(List<T> results) => GetComponentsInChildren(false, results);
-		public Component[] GetComponentsInChildren(Type type, bool includeInactive = false) => SelfAndDescendants(includeInactive).SelectMany(g => g.components.Where(type.IsInstanceOfType)).ToArray();
 		public T GetComponentInParent<T>() => GetComponentsInParent<T>(false).FirstOrDefault();
-		public T GetComponentInParent<T>(bool includeInactive) => GetComponentsInParent<T>(includeInactive).FirstOrDefault();
-		public Component GetComponentInParent(Type type) => SelfAndAncestors().Where(g => g.activeInHierarchy).SelectMany(g => g.components.Where(type.IsInstanceOfType)).FirstOrDefault();
 		public T[] GetComponentsInParent<T>(bool includeInactive = false) => SelfAndAncestors().Where(g => includeInactive || g.activeInHierarchy).SelectMany(g => g.components.OfType<T>()).ToArray();
 
 		public void SendMessage(string methodName) => SendMessage(methodName, null, SendMessageOptions.RequireReceiver);
 		public void SendMessage(string methodName, object value) => SendMessage(methodName, value, SendMessageOptions.RequireReceiver);
-		public void SendMessage(string methodName, SendMessageOptions options) => SendMessage(methodName, null, options);
 		public void SendMessage(string methodName, object value, SendMessageOptions options)
 		{
 			var received = false;
 			foreach (var c in components.ToArray()) received |= c.Message(methodName, value);
 			if (!received && options == SendMessageOptions.RequireReceiver) Debug.LogError($"SendMessage {methodName} has no receiver!");
 		}
-		public void BroadcastMessage(string methodName, object parameter = null, SendMessageOptions options = SendMessageOptions.RequireReceiver)
-		{
-			foreach (var go in SelfAndDescendants(false).ToArray()) go.SendMessage(methodName, parameter, SendMessageOptions.DontRequireReceiver);
-		}
-		public void SendMessageUpwards(string methodName, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver)
-		{
-			foreach (var go in SelfAndAncestors().ToArray()) go.SendMessage(methodName, value, SendMessageOptions.DontRequireReceiver);
-		}
-
-		public static GameObject Find(string name) => all.FirstOrDefault(g => g.activeInHierarchy && (g.name == name || g.transform.parent == null && "/" + g.name == name));
-		public static GameObject FindWithTag(string tag) => FindGameObjectWithTag(tag);
-		public static GameObject FindGameObjectWithTag(string tag) => all.FirstOrDefault(g => g.activeInHierarchy && g.tag == tag);
-		public static GameObject[] FindGameObjectsWithTag(string tag) => all.Where(g => g.activeInHierarchy && g.tag == tag).ToArray();
-		public static GameObject CreatePrimitive(PrimitiveType type) => new GameObject(type.ToString());
 	}
 
 	public partial class Component
