@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace UnityEngine
 {
-	public enum ForceMode { Force = 0, Impulse = 1, VelocityChange = 2, Acceleration = 5 }
+	public enum ForceMode { Force = 0, Impulse = 1, Acceleration = 5 }
 
 	public partial class Material : Object
 	{
@@ -12,27 +12,13 @@ namespace UnityEngine
 		public Material(Shader shader) { this.shader = shader; }
 		public Material(Material source) { shader = source.shader; foreach (var p in source.properties) properties[p.Key] = p.Value; }
 		public Shader shader { get; set; }
-		public int renderQueue { get; set; } = -1;
 		public Color color { get => GetColor("_Color"); set => SetColor("_Color", value); }
-		public Texture mainTexture { get => GetTexture("_MainTex"); set => SetTexture("_MainTex", value); }
 		private T Get<T>(string name) => properties.TryGetValue(name, out var v) && v is T t ? t : default;
-		public bool HasProperty(string name) => properties.ContainsKey(name);
 		public void SetColor(string name, Color value) => properties[name] = value;
 		public Color GetColor(string name) => Get<Color>(name);
-		public void SetFloat(string name, float value) => properties[name] = value;
-		public float GetFloat(string name) => Get<float>(name);
-		public void SetInt(string name, int value) => properties[name] = value;
-		public int GetInt(string name) => Get<int>(name);
-		public void SetVector(string name, Vector4 value) => properties[name] = value;
-		public Vector4 GetVector(string name) => Get<Vector4>(name);
 		public void SetTexture(string name, Texture value) => properties[name] = value;
 		public void SetTexture(int nameID, Texture value) => SetTexture(Shader.PropertyName(nameID), value);
 		public Texture GetTexture(string name) => Get<Texture>(name);
-		public void SetMatrix(string name, Matrix4x4 value) => properties[name] = value;
-		public void EnableKeyword(string keyword) => properties["keyword:" + keyword] = true;
-		public void DisableKeyword(string keyword) => properties.Remove("keyword:" + keyword);
-		public bool IsKeywordEnabled(string keyword) => properties.ContainsKey("keyword:" + keyword);
-		public void SetPass(int pass) { }
 	}
 
 	public partial class Shader : Object
@@ -60,7 +46,7 @@ namespace UnityEngine
 		private bool instanced;
 		public bool enabled { get; set; } = true;
 		/// <summary>As in the engine, reading material gives this renderer its own copy of the shared one.</summary>
-		public Material material { get => materials.Length > 0 ? materialList[0] : null; set => materials = new[] { value }; }
+		public Material material { get => materials.Length > 0 ? materialList[0] : null; }
 		public Material sharedMaterial { get => materialList.Length > 0 ? materialList[0] : null; set => sharedMaterials = new[] { value }; }
 		public Material[] materials
 		{
@@ -69,10 +55,8 @@ namespace UnityEngine
 				if (!instanced) { materialList = Array.ConvertAll(materialList, m => m == null ? null : new Material(m) { name = m.name + " (Instance)" }); instanced = true; }
 				return materialList;
 			}
-			set { materialList = value ?? new Material[0]; instanced = true; }
 		}
 		public Material[] sharedMaterials { get => materialList; set { materialList = value ?? new Material[0]; instanced = false; } }
-		public Bounds bounds => new Bounds(transform.position, transform.lossyScale);
 		public bool isVisible => enabled && gameObject.activeInHierarchy;
 	}
 
@@ -81,7 +65,7 @@ namespace UnityEngine
 	public partial class Collider : Component
 	{
 		public bool enabled { get; set; } = true;
-		public bool isTrigger { get; set; }
+		public bool isTrigger { get; }
 		public Rigidbody attachedRigidbody => GetComponentInParent<Rigidbody>();
 		public virtual Bounds bounds => new Bounds(transform.position, transform.lossyScale);
 	}
@@ -91,14 +75,7 @@ namespace UnityEngine
 		public Vector3 velocity { get; set; }
 		public Vector3 angularVelocity { get; set; }
 		public float mass { get; set; } = 1f;
-		public float drag { get; set; }
-		public float angularDrag { get; set; } = 0.05f;
 		public bool isKinematic { get; set; }
-		public bool useGravity { get; set; } = true;
-		public Vector3 position { get => transform.position; set => transform.position = value; }
-		public Quaternion rotation { get => transform.rotation; set => transform.rotation = value; }
-		public void MovePosition(Vector3 p) => transform.position = p;
-		public void MoveRotation(Quaternion r) => transform.rotation = r;
 
 		/// <summary>Changes the velocity as the force would over one physics step (or at once for impulses).</summary>
 		public void AddForce(Vector3 force, ForceMode mode = ForceMode.Force)
@@ -112,38 +89,17 @@ namespace UnityEngine
 				_ => force
 			};
 		}
-		public void AddForce(float x, float y, float z, ForceMode mode = ForceMode.Force) => AddForce(new Vector3(x, y, z), mode);
 		public void AddForceAtPosition(Vector3 force, Vector3 position, ForceMode mode = ForceMode.Force) => AddForce(force, mode);
-		public void AddTorque(Vector3 torque, ForceMode mode = ForceMode.Force) { }
-		public void AddRelativeForce(Vector3 force, ForceMode mode = ForceMode.Force) => AddForce(transform.TransformDirection(force), mode);
-		public void Sleep() => velocity = Vector3.zero;
-		public void WakeUp() { }
 	}
 
-	public partial class Collision
-	{
-		public GameObject gameObject => collider != null ? collider.gameObject : null;
-		public Collider collider { get; set; }
-		public Transform transform => collider != null ? collider.transform : null;
-		public Rigidbody rigidbody => collider != null ? collider.attachedRigidbody : null;
-		public Vector3 relativeVelocity { get; set; }
-	}
+	public partial class Collision { }
 
-	public partial class ParticleSystem : Component
-	{
-		public bool isPlaying { get; private set; }
-		public void Play() => isPlaying = true;
-		public void Play(bool withChildren) => isPlaying = true;
-		public void Stop() => isPlaying = false;
-		public void Stop(bool withChildren) => isPlaying = false;
-		public void Clear() { }
-		public void Emit(int count) { }
-	}
+	public partial class ParticleSystem : Component { }
 
 	/// <summary>A 4x4 matrix, row by column (m01 is row 0, column 1).</summary>
 	public partial struct Matrix4x4
 	{
-		public float m00, m01, m02, m03, m10, m11, m12, m13, m20, m21, m22, m23, m30, m31, m32, m33;
+		public float m00, m01, m02, m03, m10, m11, m12, m13, m20, m21, m22, m23, m33;
 
 		public static Matrix4x4 Rotate(Quaternion q)
 		{
