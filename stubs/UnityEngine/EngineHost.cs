@@ -11,15 +11,11 @@ namespace UnityEngine
 	/// </summary>
 	public static class EngineHost
 	{
-		private sealed class Timed { public float at; public Action action; public object owner; public string key; }
+		private sealed class Timed { public float at; public Action action; }
 		private static readonly List<Timed> timed = new List<Timed>();
 
 		/// <summary>Lets other stand-ins (tweens, the network) advance with the frames.</summary>
 		internal static event Action<float> FrameRan;
-
-		internal static void Schedule(float at, Action action, object owner = null, string key = null) => timed.Add(new Timed { at = at, action = action, owner = owner, key = key });
-		internal static void Cancel(object owner, string key) => timed.RemoveAll(t => t.owner == owner && (key == null || t.key == key));
-		internal static bool IsScheduled(object owner, string key) => timed.Any(t => t.owner == owner && (key == null || t.key == key));
 
 		public static void RunFrame(float deltaTime = 1f / 60f)
 		{
@@ -63,14 +59,7 @@ namespace UnityEngine
 	{
 		public static float deltaTime { get; private set; }
 		public static float time { get; private set; }
-		public static float unscaledDeltaTime => deltaTime;
-		public static float unscaledTime => time;
-		public static float smoothDeltaTime => deltaTime;
-		public static float fixedDeltaTime { get; set; } = 0.02f;
-		public static float fixedTime => time;
-		public static float timeScale { get; set; } = 1f;
-		public static float realtimeSinceStartup => time;
-		public static float timeSinceLevelLoad => time;
+		public static float fixedDeltaTime { get; } = 0.02f;
 		public static int frameCount { get; private set; }
 		internal static void Advance(float dt) { deltaTime = dt; time += dt; frameCount++; }
 		internal static void Reset() { deltaTime = 0f; time = 0f; frameCount = 0; }
