@@ -11,15 +11,15 @@ namespace UnityEngine
 
 	public partial class BoxCollider : Collider
 	{
-		public Vector3 center { get; set; }
-		public Vector3 size { get; set; } = Vector3.one;
+		public Vector3 center { get; }
+		public Vector3 size { get; } = Vector3.one;
 		public override Bounds bounds => new Bounds(transform.TransformPoint(center), Vector3.Scale(transform.lossyScale, size));
 	}
 
 	public partial class SphereCollider : Collider
 	{
-		public Vector3 center { get; set; }
-		public float radius { get; set; } = 0.5f;
+		public Vector3 center { get; }
+		public float radius { get; } = 0.5f;
 		public override Bounds bounds
 		{
 			get { var s = transform.lossyScale; return new Bounds(transform.TransformPoint(center), Vector3.one * (2f * radius * Mathf.Max(s.x, s.y, s.z))); }
@@ -57,8 +57,8 @@ namespace UnityEngine
 	{
 		/// <summary>Every layer but Ignore Raycast.</summary>
 		public const int DefaultRaycastLayers = ~(1 << 2);
-		public static Vector3 gravity { get; set; } = new Vector3(0f, -9.81f, 0f);
-		public static bool queriesHitTriggers { get; set; } = true;
+		public static Vector3 gravity { get; } = new Vector3(0f, -9.81f, 0f);
+		public static bool queriesHitTriggers { get; } = true;
 
 		/// <summary>The nearest enabled collider in an active object, on the mask's layers, that the ray enters within maxDistance.</summary>
 		public static bool Raycast(Vector3 origin, Vector3 direction, out RaycastHit hitInfo, float maxDistance = Mathf.Infinity,
