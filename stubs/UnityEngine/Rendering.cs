@@ -7,9 +7,9 @@ using UnityEngine.Rendering;
 namespace UnityEngine
 {
 	public enum RenderTextureFormat { ARGB32 = 0, Default = 7, DefaultHDR = 9 }
-	public enum FilterMode { Point, Bilinear, Trilinear }
-	public enum TextureWrapMode { Repeat, Clamp }
-	public enum RenderingPath { UsePlayerSettings = -1, VertexLit, Forward, DeferredLighting, DeferredShading }
+	public enum FilterMode { Bilinear }
+	public enum TextureWrapMode { Clamp }
+	public enum RenderingPath { }
 
 	/// <summary>Keeps its target texture and the command buffers added to it, per camera event.</summary>
 	public partial class Camera : Behaviour
@@ -17,7 +17,6 @@ namespace UnityEngine
 		private readonly List<(CameraEvent evt, CommandBuffer buffer)> commandBuffers = new List<(CameraEvent, CommandBuffer)>();
 		public RenderTexture targetTexture { get; set; }
 		public bool allowHDR { get; set; }
-		public int commandBufferCount => commandBuffers.Count;
 		public void AddCommandBuffer(CameraEvent evt, CommandBuffer buffer) => commandBuffers.Add((evt, buffer));
 		public void RemoveCommandBuffer(CameraEvent evt, CommandBuffer buffer) => commandBuffers.Remove((evt, buffer));
 		public CommandBuffer[] GetCommandBuffers(CameraEvent evt) => commandBuffers.FindAll(c => c.evt == evt).ConvertAll(c => c.buffer).ToArray();
@@ -41,7 +40,6 @@ namespace UnityEngine
 		public RenderTextureFormat format { get; set; }
 		public static RenderTexture GetTemporary(int width, int height, int depthBuffer = 0, RenderTextureFormat format = RenderTextureFormat.Default) =>
 			new RenderTexture(width, height, depthBuffer, format);
-		public static void ReleaseTemporary(RenderTexture temp) { }
 	}
 
 	public static partial class GL
@@ -96,7 +94,6 @@ namespace UnityEngine.Rendering
 		private RenderTargetIdentifier(object target) { this.target = target; }
 		public static implicit operator RenderTargetIdentifier(BuiltinRenderTextureType type) => new RenderTargetIdentifier(type);
 		public static implicit operator RenderTargetIdentifier(int nameID) => new RenderTargetIdentifier(nameID);
-		public static implicit operator RenderTargetIdentifier(Texture texture) => new RenderTargetIdentifier(texture);
 		public override string ToString() => target?.ToString() ?? "";
 	}
 
