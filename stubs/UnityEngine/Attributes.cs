@@ -10,9 +10,8 @@ namespace UnityEngine
 	public class HeaderAttribute : PropertyAttribute { public readonly string header; public HeaderAttribute(string header) { this.header = header; } }
 	public class RangeAttribute : PropertyAttribute { public readonly float min, max; public RangeAttribute(float min, float max) { this.min = min; this.max = max; } }
 	[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
-	public class SpaceAttribute : PropertyAttribute { public SpaceAttribute() { } public SpaceAttribute(float height) { } }
-	public class TextAreaAttribute : PropertyAttribute { public TextAreaAttribute() { } public TextAreaAttribute(int minLines, int maxLines) { } }
-	public class MultilineAttribute : PropertyAttribute { public MultilineAttribute() { } public MultilineAttribute(int lines) { } }
+	public class SpaceAttribute : PropertyAttribute { public SpaceAttribute() { } }
+	public class TextAreaAttribute : PropertyAttribute { public TextAreaAttribute() { } }
 	public class SerializeField : Attribute { }
 	public class HideInInspector : Attribute { }
 	public class AddComponentMenu : Attribute { public AddComponentMenu(string menuName) { } public AddComponentMenu(string menuName, int order) { } }
@@ -22,16 +21,12 @@ namespace UnityEngine
 	{
 		public Type m_Type0, m_Type1, m_Type2;
 		public RequireComponent(Type type) { m_Type0 = type; }
-		public RequireComponent(Type type, Type type2) { m_Type0 = type; m_Type1 = type2; }
 		public RequireComponent(Type type, Type type2, Type type3) { m_Type0 = type; m_Type1 = type2; m_Type2 = type3; }
 	}
 	public class ExecuteInEditMode : Attribute { }
-	public class ExecuteAlways : Attribute { }
-	public class DisallowMultipleComponent : Attribute { }
 	public class HelpURLAttribute : Attribute { public HelpURLAttribute(string url) { } }
 	public class ContextMenu : Attribute { public ContextMenu(string itemName) { } }
 	public class ImageEffectTransformsToLDR : Attribute { }
-	public class ImageEffectOpaque : Attribute { }
 }
 
 namespace UnityEngine.Serialization
