@@ -11,25 +11,22 @@ namespace UnityEngine.EventSystems
 {
 	public partial class PointerEventData { }
 
-	public partial interface IPointerClickHandler { void OnPointerClick(PointerEventData eventData); }
+	public partial interface IPointerClickHandler { }
 
-	public partial interface IPointerDownHandler { void OnPointerDown(PointerEventData eventData); }
+	public partial interface IPointerDownHandler { }
 
-	public partial interface IPointerUpHandler { void OnPointerUp(PointerEventData eventData); }
+	public partial interface IPointerUpHandler { }
 
-	public partial interface IPointerEnterHandler { void OnPointerEnter(PointerEventData eventData); }
+	public partial interface IPointerEnterHandler { }
 
-	public partial interface IPointerExitHandler { void OnPointerExit(PointerEventData eventData); }
+	public partial interface IPointerExitHandler { }
 }
 
 namespace UnityEngine.UI
 {
 	public partial class Selectable : EventSystems.UIBehaviour { }
 
-	public partial class InputField : Selectable
-	{
-		public virtual void OnPointerDown(EventSystems.PointerEventData eventData) { }
-	}
+	public partial class InputField : Selectable { }
 
 	public partial class Button : Selectable { }
 
