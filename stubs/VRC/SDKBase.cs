@@ -11,26 +11,19 @@ namespace VRC.SDKBase
 	[AttributeUsage(AttributeTargets.Method, AllowMultiple = true)]
 	public class RPC : Attribute
 	{
-		public enum Destination { All, Others, Owner, Master, Local, AllBufferOne, AllBuffered, OthersBuffered, TargetPlayer }
+		public enum Destination { }
 		public readonly Destination[] allowedTargets;
 		public RPC(params Destination[] allowedTargets) { this.allowedTargets = allowedTargets; }
 	}
 
 	public partial class VRCPlayerApi
 	{
-		private static int nextId = 1;
-		public int playerId { get; } = nextId++;
 		public string displayName { get; set; } = "Player";
 		public bool isLocal { get; set; } = true;
-		public bool isMaster { get; set; } = true;
-		public Vector3 position { get; set; }
-		public Quaternion rotation { get; set; } = Quaternion.identity;
+		public bool isMaster { get; } = true;
+		public Vector3 position { get; }
 		public Vector3 GetPosition() => position;
-		public Quaternion GetRotation() => rotation;
-		public void TeleportTo(Vector3 teleportPos, Quaternion teleportRot) { position = teleportPos; rotation = teleportRot; }
 		public bool IsOwner(GameObject obj) => Networking.GetOwner(obj) == this;
-		public static bool IsValid(VRCPlayerApi player) => player != null;
-		public bool IsValid() => true;
 	}
 
 	public static partial class Networking
@@ -42,9 +35,6 @@ namespace VRC.SDKBase
 		public static bool IsMaster => LocalPlayer != null && LocalPlayer.isMaster;
 		/// <summary>Whether the network is congested: a setting of the stand-in.</summary>
 		public static bool IsClogged { get; set; }
-		public static bool IsNetworkSettled => true;
-		public static DateTime GetNetworkDateTime() => DateTime.UtcNow;
-		public static double GetServerTimeInSeconds() => Time.time;
 
 		/// <summary>The master (the local player) owns what nobody took.</summary>
 		public static VRCPlayerApi GetOwner(GameObject obj) => obj != null && owners.TryGetValue(obj, out var p) ? p : LocalPlayer;
@@ -80,29 +70,13 @@ namespace VRC.SDKBase
 	public partial class VRC_Trigger : MonoBehaviour
 	{
 		[Serializable]
-		public class CustomTriggerTarget
-		{
-			public GameObject TriggerObject;
-			public string CustomName;
-		}
+		public class CustomTriggerTarget { }
 	}
 
 	public partial class VRC_DataStorage : MonoBehaviour
 	{
-		public enum VrcDataType { None, Bool, Int, Float, String, SerializeBytes, SerializeObject, Other }
-
 		[Serializable]
-		public class VrcDataElement
-		{
-			public string name;
-			public VrcDataType type;
-			public bool valueBool;
-			public int valueInt;
-			public float valueFloat;
-			public string valueString;
-		}
-
-		public VrcDataElement[] data = new VrcDataElement[0];
+		public class VrcDataElement { }
 	}
 }
 

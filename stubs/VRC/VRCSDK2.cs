@@ -14,8 +14,5 @@ namespace VRCSDK2
 	public partial class VRC_Pickup : MonoBehaviour
 	{
 		public VRC.SDKBase.VRCPlayerApi currentPlayer { get; set; }
-		public bool IsHeld => currentPlayer != null;
-		public bool pickupable { get; set; } = true;
-		public void Drop() => currentPlayer = null;
 	}
 }
