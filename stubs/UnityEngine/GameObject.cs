@@ -13,7 +13,6 @@ namespace UnityEngine
 		private Transform transformComponent;
 		private bool activeSelfValue = true;
 
-		public GameObject() : this("New Game Object") { }
 		public GameObject(string name) : this(name, false) { }
 		public GameObject(string name, params Type[] components) : this(name, components.Contains(typeof(RectTransform)))
 		{
