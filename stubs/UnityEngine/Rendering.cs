@@ -87,7 +87,7 @@ namespace UnityEngine.Rendering
 	public enum CameraEvent { BeforeImageEffectsOpaque = 12 }
 	public enum BuiltinRenderTextureType { CurrentActive = 1 }
 
-	/// <summary>A render target: a built-in one, a temporary one by property id, or a texture.</summary>
+	/// <summary>A render target: a built-in one or a temporary one by property id.</summary>
 	public partial struct RenderTargetIdentifier
 	{
 		private readonly object target;
