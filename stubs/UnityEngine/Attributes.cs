@@ -5,10 +5,10 @@ namespace UnityEngine
 {
 	public class PropertyAttribute : Attribute { public int order { get; set; } }
 	[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
-	public class TooltipAttribute : PropertyAttribute { public readonly string tooltip; public TooltipAttribute(string tooltip) { this.tooltip = tooltip; } }
+	public class TooltipAttribute : PropertyAttribute { public TooltipAttribute(string tooltip) { } }
 	[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
-	public class HeaderAttribute : PropertyAttribute { public readonly string header; public HeaderAttribute(string header) { this.header = header; } }
-	public class RangeAttribute : PropertyAttribute { public readonly float min, max; public RangeAttribute(float min, float max) { this.min = min; this.max = max; } }
+	public class HeaderAttribute : PropertyAttribute { public HeaderAttribute(string header) { } }
+	public class RangeAttribute : PropertyAttribute { public RangeAttribute(float min, float max) { } }
 	[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
 	public class SpaceAttribute : PropertyAttribute { public SpaceAttribute() { } }
 	public class TextAreaAttribute : PropertyAttribute { public TextAreaAttribute() { } }

@@ -50,14 +50,13 @@ namespace UnityEngine
 	public sealed partial class Coroutine : YieldInstruction
 	{
 		internal readonly MonoBehaviour owner;
-		internal readonly IEnumerator root;
 		private readonly Stack<IEnumerator> stack = new Stack<IEnumerator>();
 		internal bool done;
 		private float resumeAt = float.NegativeInfinity;
 		private int steppedFrame = -1;
 		private Coroutine waitingFor;
 
-		internal Coroutine(MonoBehaviour owner, IEnumerator routine) { this.owner = owner; root = routine; stack.Push(routine); }
+		internal Coroutine(MonoBehaviour owner, IEnumerator routine) { this.owner = owner; stack.Push(routine); }
 
 		/// <summary>A coroutine resumes at the earliest on the frame after its last step (yield return null: next frame).</summary>
 		internal bool Ready => !done && Time.frameCount != steppedFrame && Time.time >= resumeAt && (waitingFor == null || waitingFor.done);

@@ -99,12 +99,12 @@ namespace UnityEngine
 	/// <summary>A 4x4 matrix, row by column (m01 is row 0, column 1).</summary>
 	public partial struct Matrix4x4
 	{
-		public float m00, m01, m02, m03, m10, m11, m12, m13, m20, m21, m22, m23, m33;
+		public float m00, m01, m02, m03, m10, m11, m12, m13, m20, m21, m22, m23;
 
 		public static Matrix4x4 Rotate(Quaternion q)
 		{
 			Vector3 x = q * Vector3.right, y = q * Vector3.up, z = q * Vector3.forward;
-			return new Matrix4x4 { m00 = x.x, m10 = x.y, m20 = x.z, m01 = y.x, m11 = y.y, m21 = y.z, m02 = z.x, m12 = z.y, m22 = z.z, m33 = 1f };
+			return new Matrix4x4 { m00 = x.x, m10 = x.y, m20 = x.z, m01 = y.x, m11 = y.y, m21 = y.z, m02 = z.x, m12 = z.y, m22 = z.z };
 		}
 
 		public Vector3 MultiplyPoint3x4(Vector3 p) => new Vector3(

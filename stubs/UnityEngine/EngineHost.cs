@@ -7,13 +7,10 @@ namespace UnityEngine
 {
 	/// <summary>
 	/// Plays the engine's part: RunFrame advances time and sends Start, FixedUpdate, Update,
-	/// coroutine steps, timed invokes and LateUpdate to the active scene, as the engine does each frame.
+	/// coroutine steps and LateUpdate to the active scene, as the engine does each frame.
 	/// </summary>
 	public static class EngineHost
 	{
-		private sealed class Timed { public float at; public Action action; }
-		private static readonly List<Timed> timed = new List<Timed>();
-
 		/// <summary>Lets other stand-ins (tweens, the network) advance with the frames.</summary>
 		internal static event Action<float> FrameRan;
 
@@ -28,11 +25,6 @@ namespace UnityEngine
 			foreach (var b in Live().Where(b => b.coroutines.Count > 0))
 				foreach (var co in b.coroutines.ToArray())
 					if (co.Ready) co.Step();
-			foreach (var t in timed.Where(t => t.at <= Time.time).ToArray())
-			{
-				timed.Remove(t);
-				t.action();
-			}
 			FrameRan?.Invoke(deltaTime);
 			Send(Live(), "LateUpdate");
 		}
@@ -41,7 +33,6 @@ namespace UnityEngine
 		public static void Clear()
 		{
 			foreach (var go in GameObject.all.Where(g => g.transform.parent == null).ToArray()) Object.DestroyImmediate(go);
-			timed.Clear();
 			Time.Reset();
 		}
 

@@ -123,8 +123,8 @@ namespace UnityEngine
 	[Serializable]
 	public partial struct Rect
 	{
-		public float x, y, width, height;
-		public Rect(float x, float y, float width, float height) { this.x = x; this.y = y; this.width = width; this.height = height; }
+		public float x, width;
+		public Rect(float x, float y, float width, float height) { this.x = x; this.width = width; }
 		public float xMin { get => x; }
 	}
 

@@ -1,5 +1,4 @@
 // Stand-in for the Unity engine's Transform and RectTransform: local and world placement, hierarchy.
-using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,7 +1,6 @@
 // Stand-in for the app maker's SDK (VRC.SDKBase): one local player who is the master, ownership
 // per GameObject, and the scene components that the project's scripts are wired to.
 using System;
-using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using UnityEngine;
 
@@ -12,8 +11,7 @@ namespace VRC.SDKBase
 	public class RPC : Attribute
 	{
 		public enum Destination { }
-		public readonly Destination[] allowedTargets;
-		public RPC(params Destination[] allowedTargets) { this.allowedTargets = allowedTargets; }
+		public RPC(params Destination[] allowedTargets) { }
 	}
 
 	public partial class VRCPlayerApi
