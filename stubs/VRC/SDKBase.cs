@@ -44,7 +44,6 @@ namespace VRC.SDKBase
 		}
 		public static bool IsOwner(GameObject obj) => LocalPlayer != null && GetOwner(obj) == LocalPlayer;
 		public static bool IsOwner(VRCPlayerApi player, GameObject obj) => player != null && GetOwner(obj) == player;
-		public static void Destroy(GameObject obj) => UnityEngine.Object.Destroy(obj);
 	}
 
 	public partial class VRC_SceneDescriptor : MonoBehaviour { }

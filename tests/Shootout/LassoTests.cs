@@ -106,11 +106,12 @@ namespace Tests.Shootout
 		{
 			var far = Target(20f);
 			lasso.Shoot();
-			projectile.SendMessage("OnTriggerEnter", projectile.lassoColldier);
 
-			EngineHost.RunFrame(0.01f);
-
-			Assert.Equal(11f + 0.7f, projectile.transform.position.z, 3);
+			// Aimed at z 11, the projectile at 15.5 after a frame is still in reach; at 29.5 it is not.
+			EngineHost.RunFrame(0.1f);
+			Assert.True(lasso.shooting);
+			EngineHost.RunFrame(0.1f);
+			Assert.False(lasso.shooting);
 			Assert.Equal(3, far.hitPoints);
 		}
 
@@ -133,14 +134,14 @@ namespace Tests.Shootout
 			lasso.Shoot();
 
 			EngineHost.RunFrame(0.01f);
-			Assert.Equal(4.2f + 0.7f, projectile.transform.position.z, 3);
+			Assert.Equal(1.5f + 0.7f + 0.7f, projectile.transform.position.z, 3);
 			Assert.Equal(2, lasso.lr.positionCount);
 			Assert.Equal(new Vector3(0f, 0f, 1f), lasso.lr.GetPosition(0));
 			Assert.Equal(projectile.transform.position, lasso.lr.GetPosition(1));
 
 			projectile.SendMessage("OnTriggerEnter", projectile.lassoColldier);
 			EngineHost.RunFrame(0.01f);
-			Assert.Equal(4.2f, projectile.transform.position.z, 3);
+			Assert.Equal(2.9f + 0.7f, projectile.transform.position.z, 3);
 
 			Networking.SetOwner(new VRCPlayerApi { isLocal = false }, projectile.gameObject);
 			lasso.DestroyObjects();
@@ -148,31 +149,39 @@ namespace Tests.Shootout
 			Assert.False(projectile.gameObject.activeSelf);
 		}
 
-		[Fact]
-		public void FlightEndsPastLassoDistance()
+		[Theory]
+		[InlineData(false)]
+		[InlineData(true)]
+		public void FlightEndsPastLassoDistanceAndTheLassoShootsAgain(bool hooked)
 		{
 			Target(5f);
 			lasso.Shoot();
+			if (hooked) projectile.SendMessage("OnTriggerEnter", projectile.lassoColldier);
 
-			EngineHost.RunFrame(0.1f);
+			for (var i = 0; i < 3; i++) EngineHost.RunFrame(0.1f);
 
 			Assert.False(lasso.shooting);
-			Assert.True(projectile == null);
+			Assert.False(projectile.gameObject.activeSelf);
+
+			lasso.Shoot();
+			Assert.True(lasso.shooting && projectile.gameObject.activeSelf);
+			EngineHost.RunFrame(0.01f);
+			Assert.Equal(2.9f, projectile.transform.position.z, 3);
 		}
 
 		[Fact]
-		public void DestroyObjectsEndsTheShotAndOnlyTheOwnerDestroysTheProjectile()
+		public void DestroyObjectsEndsTheShotAndOnlyTheOwnerHidesTheProjectile()
 		{
 			lasso.Shoot();
 			Networking.SetOwner(new VRCPlayerApi { isLocal = false }, projectile.gameObject);
 			lasso.DestroyObjects();
 			Assert.False(lasso.shooting);
-			Assert.True(projectile != null);
+			Assert.True(projectile.gameObject.activeSelf);
 
 			lasso.Shoot();
 			lasso.DestroyObjects();
 			Assert.False(lasso.shooting);
-			Assert.True(projectile == null);
+			Assert.False(projectile.gameObject.activeSelf);
 		}
 
 		[Fact]
@@ -189,12 +198,12 @@ namespace Tests.Shootout
 		public void DropEndsAShotInFlightOnly()
 		{
 			lasso._Drop();
-			Assert.True(projectile != null);
+			Assert.True(projectile.gameObject.activeSelf);
 
 			lasso.Shoot();
 			lasso._Drop();
 			Assert.False(lasso.shooting);
-			Assert.True(projectile == null);
+			Assert.False(projectile.gameObject.activeSelf);
 		}
 	}
 }

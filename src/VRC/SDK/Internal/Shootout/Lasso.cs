@@ -70,10 +70,10 @@ public partial class Lasso : MonoBehaviour {
                 }
                 else
                 {
-                    // FixedUpdate places the projectile relative to the target point each physics
-                    // step, while Update translates it each frame; both end the shot past
+                    // FixedUpdate moves the projectile on from where it is each physics step,
+                    // while Update translates it each frame; both end the shot past
                     // lassoDistance.
-                    lassoProjectile.transform.position = projectileLocation + -currentProjectileVelocityDirection * lassoSpeed * Time.deltaTime;
+                    lassoProjectile.transform.position = lassoProjectile.transform.position + -currentProjectileVelocityDirection * lassoSpeed * Time.deltaTime;
                 }
             }
         }
@@ -82,10 +82,11 @@ public partial class Lasso : MonoBehaviour {
     [RPC]
     public void DestroyObjects()
     {
-        // Only the owner destroys the networked projectile, but every client clears shooting.
+        // Only the owner hides the networked projectile, kept for the next shot, but every
+        // client clears shooting.
         if (Networking.LocalPlayer.IsOwner(lassoProjectile.gameObject))
         {
-            Networking.Destroy(lassoProjectile.gameObject);
+            lassoProjectile.gameObject.SetActive(false);
         }
         shooting = false;
     }

@@ -17,9 +17,15 @@ namespace VRC.SDK.Internal.Shootout
 		public Lasso lasso;
 
 		/// <summary>
-		/// Set once the projectile's trigger meets another collider; the lasso stops moving it then.
+		/// Set once the projectile's trigger meets another collider; the lasso's Update stops moving
+		/// it then. Each shot shows the projectile again, which clears it.
 		/// </summary>
 		public bool CollisionDetected { get; private set; }
+
+		private void OnEnable()
+		{
+			CollisionDetected = false;
+		}
 
 		[Token(Token = "0x60132A3")]
 		[Address(RVA = "0x34E4CF0", Offset = "0x34E36F0", VA = "0x1834E4CF0")]
