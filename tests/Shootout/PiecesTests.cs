@@ -67,12 +67,22 @@ namespace Tests.Shootout
 			wall.AddComponent<BoxCollider>();
 		}
 
-		[Fact]
-		public void UnsyncedProjectileLandsOnItsPredictedEnd()
-		{
-			var (shot, predictedEnd) = FlyOneFrame();
+		private static void AssertNear(Vector3 expected, Vector3 actual) =>
+			Assert.True((expected - actual).magnitude < 1e-4f, $"expected {expected}, got {actual}");
 
-			Assert.Equal(predictedEnd, shot.position);
+		[Fact]
+		public void UnsyncedProjectileFliesOnAndChecksLaterFramesWhileNothingIsHit()
+		{
+			var (shot, _) = FlyOneFrame();
+			Assert.Equal(new Vector3(0f, 0f, 0.5f), shot.position);
+
+			Wall(1.2f);
+			EngineHost.RunFrame(0.1f);
+			shot.position = new Vector3(0f, 0f, 1f);
+			EngineHost.RunFrame(0.1f);
+
+			var step = new Vector3(0f, 0f, 1f) + Physics.gravity / 2f * 0.1f;
+			AssertNear(new Vector3(0f, 0f, 0.5f) + step.normalized * 0.6f, shot.position);
 		}
 
 		[Theory]
@@ -82,9 +92,9 @@ namespace Tests.Shootout
 		{
 			Wall(0.8f, tag);
 
-			var (shot, _) = FlyOneFrame();
+			var (shot, predictedEnd) = FlyOneFrame();
 
-			Assert.Equal(landing, shot.position.z, 4);
+			AssertNear(predictedEnd.normalized * landing, shot.position);
 		}
 
 		[Theory]

@@ -77,21 +77,23 @@ namespace VRC.SDK.Internal.Shootout
 							travelled.magnitude + predictionStep.magnitude + velocity.magnitude,
 							LayerMask.GetMask("Environment", "Walkthrough") | Layers.EnvironmentProps, QueryTriggerInteraction.Ignore))
 					{
-						// Objects tagged InstantBullet use the full distance to the hit point,
-						// without the 0.1 pullback.
+						// The fraction is the hit distance's share of the previous-to-predicted
+						// segment. Objects tagged InstantBullet use the full distance to the hit
+						// point, without the 0.1 pullback.
 						if (string.Equals(hitInfo.collider.gameObject.tag, "InstantBullet"))
 						{
 							var toHit = hitInfo.point - previousEndPosition;
-							fraction = toHit.magnitude;
+							fraction = toHit.magnitude / predictionStep.magnitude;
 						}
 						else
-							fraction = hitInfo.distance - 0.1f;
+							fraction = (hitInfo.distance - 0.1f) / predictionStep.magnitude;
 					}
 					else
-						fraction = 1f;
+						fraction = -1f;
 
-					// Any non-negative fraction, including 1 when nothing is hit, places the
-					// projectile along the previous-to-predicted segment and ends the coroutine.
+					// A non-negative fraction places the projectile along the previous-to-predicted
+					// segment and ends the coroutine. With nothing hit the projectile flies on and
+					// later frames are checked.
 					if (fraction >= 0f)
 					{
 						transform.position = Vector3.Lerp(previousEndPosition, predictedEnd, fraction);
