@@ -224,12 +224,12 @@ namespace DiskWars
 			{
 				case (int)GameModes.Normal:
 					// In Normal mode, slots 0 and 1 go to RedScored and slots 2 and 3 go to
-					// Player2Scored. A negative index also counts for red, and indices above 3 are
+					// BlueScored. A negative index also counts for red, and indices above 3 are
 					// dropped.
 					if (playerIndex <= 1)
 						RedScored();
 					else if (playerIndex > 1 && playerIndex <= 3)
-						Player2Scored();
+						BlueScored();
 					break;
 				case (int)GameModes.FreeForAll:
 					// The effect plays for any index, even ones that award no point below.
@@ -467,6 +467,7 @@ namespace DiskWars
 
 		public void BlueScored()
 		{
+			blueTotal++;
 		}
 
 		[RPC]
@@ -486,9 +487,8 @@ namespace DiskWars
 			player2Total++;
 
 
-			// Draws player 2's running total as dots in redScoreText[0], the same slot
-			// Player1Scored uses.
-			UpdatePlayerMeters(player2Total, 0);
+			// Draws player 2's running total as dots in redScoreText[1], beside player 1's.
+			UpdatePlayerMeters(player2Total, 1);
 		}
 
 		[RPC]
@@ -563,10 +563,9 @@ namespace DiskWars
 				}
 			}
 
-			// -1 means the local player holds no slot. Any other value runs the death and scoring
-			// path for that slot.
+			// -1 means the local player holds no slot. Any other value marks that slot started.
 			if (localPlayerIndex != -1) 
-				PlayerDied(localPlayerIndex);
+				PlayerStart(localPlayerIndex);
 		}
 
 		[RPC]

@@ -108,12 +108,15 @@ namespace Tests.DiskWars
 		[Fact]
 		public void NormalDeathScoresBySlot()
 		{
+			var total = typeof(SelectPlayers).GetField("blueTotal", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+
 			arena.PlayerDied(0);
-			Assert.Equal("", arena.redScoreText[0].text);
+			Assert.Equal(0, total.GetValue(arena));
 
 			arena.PlayerDied(3);
 			arena.PlayerDied(2);
-			Assert.Equal("..", arena.redScoreText[0].text);
+			Assert.Equal(2, total.GetValue(arena));
+			Assert.All(arena.redScoreText, t => Assert.Equal("", t.text));
 		}
 
 		[Fact]
@@ -123,10 +126,11 @@ namespace Tests.DiskWars
 
 			arena.PlayerDied(2);
 			arena.PlayerDied(0);
+			arena.PlayerDied(1);
 
-			Assert.Equal(".", arena.redScoreText[0].text);
+			Assert.Equal(new[] { ".", "." }, arena.redScoreText.Take(2).Select(t => t.text));
 			var effects = Object.FindObjectsOfType<MeshRenderer>().Where(r => r.name == "ClickEffect(Clone)").ToArray();
-			Assert.Equal(new[] { Color.yellow, Color.red }, effects.Select(r => r.material.color));
+			Assert.Equal(new[] { Color.yellow, Color.red, Color.blue }, effects.Select(r => r.material.color));
 		}
 
 		[Fact]
@@ -141,7 +145,7 @@ namespace Tests.DiskWars
 		}
 
 		[Fact]
-		public void StartGameClearsBoardsAndScoresOnlyAHeldSlot()
+		public void StartGameClearsBoardsAndStartsOnlyAHeldSlot()
 		{
 			arena.SetGameMode((int)GameModes.FreeForAll);
 			foreach (var t in arena.winnerText.Concat(arena.redScoreText).Concat(arena.blueScoreText))
@@ -154,7 +158,7 @@ namespace Tests.DiskWars
 			arena.SetLocalPlayerIndex(0);
 			arena.StartGame();
 
-			Assert.Equal(".", arena.redScoreText[0].text);
+			Assert.Equal(new[] { "Started", "" }, arena.redScoreText.Take(2).Select(t => t.text));
 		}
 
 		[Fact]
@@ -204,11 +208,9 @@ namespace Tests.DiskWars
 
 			arena.TrainingButton();
 
-			// The slot taken is the one that the round start scores: slot 1 flashes in its colour.
-			arena.SetGameMode((int)GameModes.FreeForAll);
+			// The slot taken is the one that the round start marks started: slot 1.
 			arena.StartGame();
-			var effect = Object.FindObjectsOfType<MeshRenderer>().Single(r => r.name == "ClickEffect(Clone)");
-			Assert.Equal(Color.blue, effect.material.color);
+			Assert.Equal(new[] { "", "Started" }, arena.redScoreText.Take(2).Select(t => t.text));
 		}
 
 		[Fact]
