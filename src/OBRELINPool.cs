@@ -83,11 +83,11 @@ public class OBRELINPool: MonoBehaviour
         {
             networker.Locate();
         }
-        networker.gameObject.GetComponent<OBRELINPickupable>().parentBackup = null;
-        networker.GetComponent<Rigidbody>().isKinematic = false;
-        networker.transform.position = item.position;
-        networker.transform.rotation = item.rotation;
-        networker.gameObject.SetActive(true);
+        item.gameObject.GetComponent<OBRELINPickupable>().parentBackup = null;
+        item.GetComponent<Rigidbody>().isKinematic = false;
+        item.transform.position = item.position;
+        item.transform.rotation = item.rotation;
+        item.gameObject.SetActive(true);
     }
 
 }

@@ -94,14 +94,16 @@ namespace Tests.Effects
 		}
 
 		[Fact]
-		public void DespawnOfAnItemWithoutNetworkerOnlyHidesIt()
+		public void AnItemWithoutNetworkerIsOnlyHiddenAndShownAgain()
 		{
 			var (pool, _) = BuildPool();
-			var plain = new GameObject("Plain").transform;
+			var plain = new GameObject("Plain", typeof(Rigidbody), typeof(OBRELINPickupable)).transform;
 
 			pool.Despawn(plain);
-
 			Assert.False(plain.gameObject.activeSelf);
+
+			pool.Reactivate(plain);
+			Assert.True(plain.gameObject.activeSelf);
 		}
 
 		[Fact]
