@@ -114,6 +114,9 @@ namespace Tests.Shootout
 
 			Assert.Equal(speed, body.velocity.x, 4);
 			Assert.Equal(speed, body.velocity.magnitude, 4);
+
+			// A collider without a body of its own, such as a walking player's, gets no push.
+			mover.SendMessage("OnTriggerEnter", new GameObject("Walker").AddComponent<BoxCollider>());
 		}
 	}
 }

@@ -16,7 +16,7 @@ namespace VRC.SDK.Internal.ModularPieces
                 // AddForce with the default ForceMode.Force depends on the body's mass, so heavier
                 // objects move less for the same force.
                 other.GetComponent<Rigidbody>()
-                    .AddForce(transform.forward * force);
+                    ?.AddForce(transform.forward * force);
             }
         }
 
@@ -25,7 +25,7 @@ namespace VRC.SDK.Internal.ModularPieces
             if (IsActive)
             {
                 other.GetComponent<Rigidbody>()
-                    .AddForce(transform.up * force);
+                    ?.AddForce(transform.up * force);
             }
         }
 
@@ -34,7 +34,7 @@ namespace VRC.SDK.Internal.ModularPieces
             if (IsActive)
             {
                 other.GetComponent<Rigidbody>()
-                    .AddForce(transform.right * force);
+                    ?.AddForce(transform.right * force);
             }
         }
 
@@ -43,7 +43,7 @@ namespace VRC.SDK.Internal.ModularPieces
             if (IsActive)
             {
                 other.GetComponent<Rigidbody>()
-                    .AddForce(-transform.right * force);
+                    ?.AddForce(-transform.right * force);
             }
         }
 
@@ -52,7 +52,7 @@ namespace VRC.SDK.Internal.ModularPieces
             if (IsActive)
             {
                 other.GetComponent<Rigidbody>()
-                    .AddForce(-transform.up * force);
+                    ?.AddForce(-transform.up * force);
             }
         }
 
@@ -61,7 +61,7 @@ namespace VRC.SDK.Internal.ModularPieces
             if (IsActive)
             {
                 other.GetComponent<Rigidbody>()
-                    .AddForce(-transform.forward * force);
+                    ?.AddForce(-transform.forward * force);
             }
         }
 
