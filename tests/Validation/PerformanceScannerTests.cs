@@ -125,29 +125,34 @@ namespace Tests.Validation
 		}
 
 		[Fact]
-		public void LightScannerCallsBackNullForADisabledLightOrNoTarget()
+		public void LightScannerLeavesOutADisabledLightAndCallsBackNullWithoutTarget()
 		{
 			Child(avatar, "Lamp").AddComponent<Light>();
 			Child(avatar, "Off").AddComponent<Light>().enabled = false;
 			var results = new List<(GameObject, List<AbstractPerformanceMetric>)>();
 			var scanner = Scanner<LightPerformanceScanner>();
 
-			Assert.Empty(Drain(scanner.RunPerformanceScan(avatar, (target, m) => results.Add((target, m)))));
+			Drain(scanner.RunPerformanceScan(avatar, (target, m) => results.Add((target, m))));
 			Assert.Empty(Drain(scanner.RunPerformanceScan(null, (target, m) => results.Add((target, m)))));
 
-			Assert.Equal(new (GameObject, List<AbstractPerformanceMetric>)[] { (avatar, null), (null, null) }, results);
+			Assert.Equal(new GameObject[] { avatar, null }, results.Select(r => r.Item1));
+			var stats = Assert.IsType<ContainerComponentStatsImpl>(Assert.Single(results[0].Item2));
+			Assert.Equal((1, 0), (stats.Current, stats.Inactive));
+			Assert.Null(results[1].Item2);
 		}
 
 		[Fact]
 		public void LineRendererScannerTalliesInactiveRenderersAndWaitsOnce()
 		{
 			var scanner = Scanner<LineRendererPerformanceScanner>();
-			IEnumerable<object> Scan() => Drain(scanner.Scan(null, avatar, new PerformanceStats(avatar), new Dictionary<Component, PerformanceRating>(), PerformanceRating.MEDIUM, null));
+			var stats = new PerformanceStats(avatar);
+			IEnumerable<object> Scan() => Drain(scanner.Scan(null, avatar, stats, new Dictionary<Component, PerformanceRating>(), PerformanceRating.MEDIUM, null));
 
 			Assert.Empty(Scan());
 
 			Child(avatar, "Rope", false).AddComponent<LineRenderer>().sharedMaterials = new Material[2];
 			Assert.Single(Scan());
+			Assert.Equal(2, stats.LineRendererMaterialCount);
 		}
 	}
 }

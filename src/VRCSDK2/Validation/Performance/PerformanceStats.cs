@@ -33,6 +33,11 @@ namespace VRCSDK2.Validation.Performance
 		public ContainerComponentStatsImpl ClothCount { get; } = new ContainerComponentStatsImpl();
 
 		/// <summary>
+		/// The material slots of the line renderers, each one a draw; the line renderer scan sets it.
+		/// </summary>
+		public long LineRendererMaterialCount { get; set; }
+
+		/// <summary>
 		/// The space that the added transforms span; null until one is added.
 		/// </summary>
 		public Bounds? PerformanceBounds { get; private set; }

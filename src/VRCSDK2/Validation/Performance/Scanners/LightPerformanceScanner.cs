@@ -19,13 +19,11 @@ namespace VRCSDK2.Validation.Performance.Scanners
                 yield break;
             for (int i = 0; i < components.Count; i++)
             {
-                // A null or disabled light aborts the whole scan: the callback gets null instead
-                // of metrics, so one bad light suppresses every result.
+                // A null or disabled light is left out of the metrics; the other lights are still
+                // measured.
                 if (!(components[i] != null) || !components[i].enabled)
                 {
-                    if (resultsCallback != null)
-                        resultsCallback(target, null);
-                    yield break;
+                    components.RemoveAt(i--);
                 }
             }
 

@@ -12,7 +12,7 @@ namespace VRCSDK2.Validation.Performance.Scanners
 	{
 		/// <summary>
 		/// Scans every line renderer under avatarObject and adds each one's resources to a running
-		/// tally.
+		/// tally, which the stats keep.
 		/// </summary>
 		public override IEnumerator Scan(VRC.SDKBase.VRC_SceneDescriptor sceneDescriptor, GameObject avatarObject, PerformanceStats perfStats, Dictionary<Component, PerformanceRating> componentRatings, PerformanceRating ratingThreshold, AutoAvatarPoser autoPoser, Dictionary<GameObject, List<AutoAvatarPoserPair>> autoPoseList = null)
 		{
@@ -29,6 +29,7 @@ namespace VRCSDK2.Validation.Performance.Scanners
 			List<KeyValuePair<UnityEngine.Object, double>> list = new List<KeyValuePair<UnityEngine.Object, double>>();
 			foreach (LineRenderer lineRenderer in lineRenderers)
 				AddRendererUsage(list, ref num, lineRenderer);
+			perfStats.LineRendererMaterialCount = num;
 
 			// Hands control back once after all renderers are tallied, so the check can resume on
 			// a later frame.
