@@ -32,6 +32,8 @@ public sealed class HighlightsFXStandalone : HighlightsFX
 
     // Rendering Parameters
     private CommandBuffer highlightsBuffer;
+    // The blurred mask that the material samples; held until the next HDR call or destroy.
+    private RenderTexture blurTex;
 
     // Shader Property Cache
     private static readonly int kProgressID = Shader.PropertyToID("_Progress");
@@ -82,6 +84,7 @@ public sealed class HighlightsFXStandalone : HighlightsFX
         // away.
         highlightsBuffer.Dispose();
         highlightsBuffer = null;
+        if (blurTex != null) RenderTexture.ReleaseTemporary(blurTex);
     }
 
     /// <summary>
@@ -121,14 +124,17 @@ public sealed class HighlightsFXStandalone : HighlightsFX
     /// <inheritdoc/>
     protected override void ProcessRenderingHDR()
     {
-        // Blur Mask Render Texture
-        var blurTex = RenderTexture.GetTemporary(renderTextureWidth / blurDownsampleFactor, renderTextureHeight / blurDownsampleFactor, 0, kRenderTextureFormat);
+        // Blur Mask Render Texture; the last call's texture goes back to the pool first.
+        if (blurTex != null) RenderTexture.ReleaseTemporary(blurTex);
+        blurTex = RenderTexture.GetTemporary(renderTextureWidth / blurDownsampleFactor, renderTextureHeight / blurDownsampleFactor, 0, kRenderTextureFormat);
         // Size is the configured texture size divided by the downsample factor with integer
         // division, so 1920x1080 with factor 4 gives 480x270, and 1000 with factor 3 truncates to
         // 333.
         highlightsBuffer.GetTemporaryRT(kBlurredMaskTexID, renderTextureWidth / blurDownsampleFactor, renderTextureHeight / blurDownsampleFactor, 0, FilterMode.Bilinear, GetRenderTextureFormat(true));
         // Copies whatever target is active when the buffer runs into the downsampled temporary.
         highlightsBuffer.Blit(BuiltinRenderTextureType.CurrentActive, kBlurredMaskTexID);
+        // The downsampled mask is copied into the texture that the material samples.
+        highlightsBuffer.Blit(kBlurredMaskTexID, blurTex);
 
         // Pass to GPU
         material.SetTexture(kBlurredMaskTexID, blurTex);

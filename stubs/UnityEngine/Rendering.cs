@@ -38,8 +38,17 @@ namespace UnityEngine
 		public static RenderTexture active { get; set; }
 		public int depth { get; set; }
 		public RenderTextureFormat format { get; set; }
-		public static RenderTexture GetTemporary(int width, int height, int depthBuffer = 0, RenderTextureFormat format = RenderTextureFormat.Default) =>
-			new RenderTexture(width, height, depthBuffer, format);
+		private static readonly List<RenderTexture> released = new List<RenderTexture>();
+
+		/// <summary>Hands back a released texture of the same size and format, else a new one.</summary>
+		public static RenderTexture GetTemporary(int width, int height, int depthBuffer = 0, RenderTextureFormat format = RenderTextureFormat.Default)
+		{
+			var texture = released.FindLast(t => t.width == width && t.height == height && t.depth == depthBuffer && t.format == format);
+			released.Remove(texture);
+			return texture ?? new RenderTexture(width, height, depthBuffer, format);
+		}
+
+		public static void ReleaseTemporary(RenderTexture temp) => released.Add(temp);
 	}
 
 	public static partial class GL
@@ -87,13 +96,14 @@ namespace UnityEngine.Rendering
 	public enum CameraEvent { BeforeImageEffectsOpaque = 12 }
 	public enum BuiltinRenderTextureType { CurrentActive = 1 }
 
-	/// <summary>A render target: a built-in one or a temporary one by property id.</summary>
+	/// <summary>A render target: a built-in one, a temporary one by property id, or a texture.</summary>
 	public partial struct RenderTargetIdentifier
 	{
 		private readonly object target;
 		private RenderTargetIdentifier(object target) { this.target = target; }
 		public static implicit operator RenderTargetIdentifier(BuiltinRenderTextureType type) => new RenderTargetIdentifier(type);
 		public static implicit operator RenderTargetIdentifier(int nameID) => new RenderTargetIdentifier(nameID);
+		public static implicit operator RenderTargetIdentifier(Texture texture) => new RenderTargetIdentifier(texture);
 		public override string ToString() => target?.ToString() ?? "";
 	}
 

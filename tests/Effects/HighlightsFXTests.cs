@@ -69,9 +69,13 @@ namespace Tests.Effects
 			host.SendMessage("OnPostRender");
 
 			var id = Shader.PropertyToID("_BlurredMaskTex");
-			Assert.Equal(new[] { $"GetTemporaryRT {id} 480 270 0 Bilinear DefaultHDR", $"Blit CurrentActive {id}" }, Buffers()[0].commands);
 			var blurred = material.GetTexture("_BlurredMaskTex");
+			Assert.Equal(new[] { $"GetTemporaryRT {id} 480 270 0 Bilinear DefaultHDR", $"Blit CurrentActive {id}", $"Blit {id} {blurred}" }, Buffers()[0].commands);
 			Assert.Equal((480, 270), (blurred.width, blurred.height));
+
+			// The next frame's mask reuses the texture that the last one gave back.
+			host.SendMessage("OnPostRender");
+			Assert.Same(blurred, material.GetTexture("_BlurredMaskTex"));
 		}
 	}
 }
