@@ -1,6 +1,6 @@
 // Stand-in for the Unity engine's cameras, meshes, render targets, lights, GL, sprites and command
-// buffers: plain holders that keep their settings, sizes, the buffers a camera holds and the
-// commands a buffer records; nothing is drawn.
+// buffers: plain holders that keep their settings, sizes, the buffers a camera holds, the
+// commands a buffer records and the temporary render targets given back; nothing is drawn.
 using System.Collections.Generic;
 using UnityEngine.Rendering;
 
