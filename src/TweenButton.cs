@@ -272,8 +272,8 @@ public class TweenButton : MonoBehaviour, IPointerEnterHandler, IPointerExitHand
                 size.y = size.y * state.scale;
             }
 
-            // With auto-kill off, the finished tween stays alive after it completes.
-            target.DOSizeDelta(size, state.duration).SetEase(state.ease, state.overshoot).SetAutoKill(false);
+            // With auto-kill on, the tween is killed once it completes, so none pile up.
+            target.DOSizeDelta(size, state.duration).SetEase(state.ease, state.overshoot).SetAutoKill(true);
 
             // Only the default offset is used here, so hover and press change size but never move
             // or rotate the panel.

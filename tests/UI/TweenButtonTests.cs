@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Reflection;
 using DG.Tweening;
 using UnityEngine;
 using UnityEngine.Events;
@@ -92,6 +94,11 @@ namespace Tests.UI
 			// Only the default offset's z turns the panel, and it pushes it back by 0.02 a degree.
 			AssertNear(new Vector3(10f, 20f, -0.6f), panel.localPosition);
 			Assert.True(Quaternion.Angle(Quaternion.Euler(0f, 0f, 30f), panel.localRotation) < 0.1f);
+
+			// No finished tween of the panel stays behind.
+			var tweens = (IEnumerable<Tween>)typeof(DOTween).GetField("tweens", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+			var target = typeof(Tween).GetField("target", BindingFlags.NonPublic | BindingFlags.Instance);
+			Assert.DoesNotContain(tweens, t => target.GetValue(t) == (object)panel);
 		}
 
 		[Fact]
