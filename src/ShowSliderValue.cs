@@ -22,11 +22,9 @@ public class ShowSliderValue : MonoBehaviour
         }
         try
         {
-            var label = "";
-            foreach (string s in NamedValues) label += s + ", ";
-            // Drops the trailing ", ". An empty or null NamedValues throws here, so the rounded
-            // number is shown instead.
-            valueText.text = label.Substring(0, label.Length - 2);
+            // The name at the slider's value. A value with no name, or a null NamedValues, throws
+            // here, so the rounded number is shown instead.
+            valueText.text = NamedValues[(int)Math.Round(value)];
         }
         catch (Exception) { // On any failure, fall back to the rounded numeric value.
             valueText.text = Math.Round(value, 2).ToString(); ;

@@ -49,11 +49,11 @@ namespace Tests.UI
 		}
 
 		[Fact]
-		public void SliderLabelShowsTheNamedValues()
+		public void SliderLabelShowsTheNameForItsValue()
 		{
 			var label = Label();
-			label.GetComponentInParent<ShowSliderValue>().UpdateLabel(0.5f);
-			Assert.Equal("Low, Medium, High", label.text);
+			label.GetComponentInParent<ShowSliderValue>().UpdateLabel(1f);
+			Assert.Equal("Medium", label.text);
 		}
 
 		[Fact]
