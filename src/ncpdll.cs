@@ -1,4 +1,5 @@
 using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
 
 /// <summary>
 /// Bindings into the native process helper; each call returns a uint status, and the out handles
@@ -12,18 +13,23 @@ internal static class NativeProcess
 	/// Every handle this returns, process and each redirected pipe, should be released through
 	/// CloseHandle.
 	/// </summary>
+	[DllImport(LibraryName)]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
 	public static extern uint StartProcess(string fileName, string arguments, string workingDirectory, bool createNoWindow, uint creationFlags, out nint processHandle, bool redirectInput, out nint inputHandle, bool redirectOutput, out nint outputHandle, bool redirectError, out nint errorHandle);
 
+	[DllImport(LibraryName)]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
 	public static extern uint CloseHandle(nint handle);
 
+	[DllImport(LibraryName)]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
 	public static extern uint GetExitStatus(nint processHandle, out bool hasExited, out uint exitCode);
 
+	[DllImport(LibraryName)]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
 	public static extern uint ReadPipe(nint pipeHandle, uint offset, byte[] buffer, uint count, out uint bytesRead);
 
+	[DllImport(LibraryName)]
 	[MethodImpl(MethodImplOptions.PreserveSig)]
 	public static extern uint WritePipe(nint pipeHandle, uint count, byte[] buffer, out uint bytesWritten);
 }
