@@ -249,6 +249,8 @@ namespace DiskWars
 		public void Player3Scored()
 		{
 			player3Total++;
+			// Players 3 and 4 are drawn on the blue board, as PlayerStart marks them.
+			UpdateBluePlayerMeters(player3Total, 0);
 		}
 
 		[RPC]
@@ -276,6 +278,7 @@ namespace DiskWars
 		public void Player4Scored()
 		{
 			player4Total++;
+			UpdateBluePlayerMeters(player4Total, 1);
 		}
 
 		public bool[] GetGameSettings()

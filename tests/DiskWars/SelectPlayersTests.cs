@@ -129,6 +129,7 @@ namespace Tests.DiskWars
 			arena.PlayerDied(1);
 
 			Assert.Equal(new[] { ".", "." }, arena.redScoreText.Take(2).Select(t => t.text));
+			Assert.Equal(".", arena.blueScoreText[0].text);
 			var effects = Object.FindObjectsOfType<MeshRenderer>().Where(r => r.name == "ClickEffect(Clone)").ToArray();
 			Assert.Equal(new[] { Color.yellow, Color.red, Color.blue }, effects.Select(r => r.material.color));
 		}
