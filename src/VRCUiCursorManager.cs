@@ -164,9 +164,7 @@ public class VRCUiCursorManager : MonoBehaviour
 
     public static VRCUiCursorManager.CursorMode GetCursorMode()
     {
-        VRCUiCursorManager.CursorMode result;
-        result = default(VRCUiCursorManager.CursorMode);
-        return result;
+        return default(VRCUiCursorManager.CursorMode);
     }
 
     public static void DisableHandCursor(VRCUiCursor.CursorHandedness hand)
@@ -184,9 +182,7 @@ public class VRCUiCursorManager : MonoBehaviour
 
     public static bool IsUiInteractionEnabled()
     {
-        bool result;
-        result = default(bool);
-        return result;
+        return default(bool);
     }
 
     /// <summary>
@@ -232,9 +228,7 @@ public class VRCUiCursorManager : MonoBehaviour
 
     public static bool IsWorldInteractionEnabled()
     {
-        bool result;
-        result = default(bool);
-        return result;
+        return default(bool);
     }
 
     public static void ToggleHandCursor(VRCUiCursor.CursorHandedness hand)
@@ -256,9 +250,7 @@ public class VRCUiCursorManager : MonoBehaviour
 
     public static VRCUiCursorManager.CursorMode GetDefaultCursorMode()
     {
-        VRCUiCursorManager.CursorMode result;
-        result = default(VRCUiCursorManager.CursorMode);
-        return result;
+        return default(VRCUiCursorManager.CursorMode);
     }
 
     public static VRCUiCursor GetGazeCursor()
@@ -276,9 +268,7 @@ public class VRCUiCursorManager : MonoBehaviour
 
     public static bool AreCursorsVisible()
     {
-        bool result;
-        result = default(bool);
-        return result;
+        return default(bool);
     }
 
     public static void RestoreCursorMode(VRCUiCursorManager.CursorMode mode)
@@ -297,9 +287,7 @@ public class VRCUiCursorManager : MonoBehaviour
 
     public static VRCUiCursorManager.CursorMode GetPreviousCursorMode()
     {
-        VRCUiCursorManager.CursorMode result;
-        result = default(VRCUiCursorManager.CursorMode);
-        return result;
+        return default(VRCUiCursorManager.CursorMode);
     }
 
     public static LayerMask GetCombinedInteractiveLayers()
