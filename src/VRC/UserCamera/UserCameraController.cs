@@ -138,20 +138,20 @@ namespace VRC.UserCamera
             // whenever it is turned on again.
             photoCamera.GetComponent<ScreenshotCamera>().filtersHolder = filtersHolder;
             photoCamera.SetActive(false);
-            Vector3 vector = new Vector3(0.25f, 0.25f, 0.25f);
+            Vector3 pinScale = new Vector3(0.25f, 0.25f, 0.25f);
             // Replaces whatever was assigned in the inspector with exactly four new pin markers,
             // each a child of this camera at its origin with identity rotation and a uniform scale
             // of 0.25.
             pinIndictors = new GameObject[4];
-            int num = 0;
-            while (num < 4)
+            int pinIndex = 0;
+            while (pinIndex < 4)
             {
-                pinIndictors[num] = UnityEngine.Object.Instantiate(pinsHolder, Vector3.zero, Quaternion.identity);
-                pinIndictors[num].transform.parent = transform;
-                pinIndictors[num].transform.localScale = vector;
-                pinIndictors[num].transform.localRotation = Quaternion.identity;
-                pinIndictors[num].transform.localPosition = Vector3.zero;
-                num++;
+                pinIndictors[pinIndex] = UnityEngine.Object.Instantiate(pinsHolder, Vector3.zero, Quaternion.identity);
+                pinIndictors[pinIndex].transform.parent = transform;
+                pinIndictors[pinIndex].transform.localScale = pinScale;
+                pinIndictors[pinIndex].transform.localRotation = Quaternion.identity;
+                pinIndictors[pinIndex].transform.localPosition = Vector3.zero;
+                pinIndex++;
             }
             if (isPhotoCamera)
             {
