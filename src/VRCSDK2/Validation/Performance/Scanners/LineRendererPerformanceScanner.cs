@@ -25,11 +25,11 @@ namespace VRCSDK2.Validation.Performance.Scanners
 			if (lineRenderers.Count == 0)
 				yield break;
 
-			long num = 0L;
-			List<KeyValuePair<UnityEngine.Object, double>> list = new List<KeyValuePair<UnityEngine.Object, double>>();
+			long materialCount = 0L;
+			List<KeyValuePair<UnityEngine.Object, double>> usage = new List<KeyValuePair<UnityEngine.Object, double>>();
 			foreach (LineRenderer lineRenderer in lineRenderers)
-				AddRendererUsage(list, ref num, lineRenderer);
-			perfStats.LineRendererMaterialCount = num;
+				AddRendererUsage(usage, ref materialCount, lineRenderer);
+			perfStats.LineRendererMaterialCount = materialCount;
 
 			// Hands control back once after all renderers are tallied, so the check can resume on
 			// a later frame.
