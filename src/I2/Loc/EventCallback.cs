@@ -35,26 +35,20 @@ namespace I2.Loc
 		[Address(RVA = "0x31CDF30", Offset = "0x31CC930", VA = "0x1831CDF30")]
 		public bool Check1()
 		{
-			// The local exists only to be returned; it never holds anything other than false.
-			bool a;
-			a = false;
-			return a;
+			// It never returns anything other than false.
+			return false;
 		}
 		[Token(Token = "0x601091F")]
 		[Address(RVA = "0x31CDD10", Offset = "0x31CC710", VA = "0x1831CDD10")]
 		public bool Check2()
 		{
-			bool a;
-			a = false;
-			return a;
+			return false;
 		}
 		[Token(Token = "0x6010920")]
 		[Address(RVA = "0x31CE6F0", Offset = "0x31CD0F0", VA = "0x1831CE6F0")]
 		public bool Check3()
 		{
-			bool a;
-			a = false;
-			return a;
+			return false;
 		}
 		/// <summary>
 		/// Every Apply method has an empty body, so calling it with or without a target, including
@@ -67,17 +61,13 @@ namespace I2.Loc
 		[Address(RVA = "0x31CE5D0", Offset = "0x31CCFD0", VA = "0x1831CE5D0")]
 		public bool Check4()
 		{
-			bool a;
-			a = false;
-			return a;
+			return false;
 		}
 		[Token(Token = "0x6010924")]
 		[Address(RVA = "0x31CE850", Offset = "0x31CD250", VA = "0x1831CE850")]
 		public bool Check5()
 		{
-			bool a;
-			a = false;
-			return a;
+			return false;
 		}
 		[Token(Token = "0x6010925")]
 		[Address(RVA = "0x31CDB80", Offset = "0x31CC580", VA = "0x1831CDB80")]
@@ -89,9 +79,7 @@ namespace I2.Loc
 		[Address(RVA = "0x31CE470", Offset = "0x31CCE70", VA = "0x1831CE470")]
 		public bool Check6()
 		{
-			bool a;
-			a = false;
-			return a;
+			return false;
 		}
 		[Token(Token = "0x6010928")]
 		[Address(RVA = "0x31CE090", Offset = "0x31CCA90", VA = "0x1831CE090")]
@@ -100,9 +88,7 @@ namespace I2.Loc
 		[Address(RVA = "0x31CDBF0", Offset = "0x31CC5F0", VA = "0x1831CDBF0")]
 		public bool Check7()
 		{
-			bool a;
-			a = false;
-			return a;
+			return false;
 		}
 		[Token(Token = "0x601092A")]
 		[Address(RVA = "0x31CDFC0", Offset = "0x31CC9C0", VA = "0x1831CDFC0")]
@@ -114,17 +100,13 @@ namespace I2.Loc
 		[Address(RVA = "0x31CDDA0", Offset = "0x31CC7A0", VA = "0x1831CDDA0")]
 		public bool Check8()
 		{
-			bool a;
-			a = false;
-			return a;
+			return false;
 		}
 		[Token(Token = "0x601092D")]
 		[Address(RVA = "0x31CD8C0", Offset = "0x31CC2C0", VA = "0x1831CD8C0")]
 		public bool Check9()
 		{
-			bool a;
-			a = false;
-			return a;
+			return false;
 		}
 		[Token(Token = "0x601092E")]
 		[Address(RVA = "0x31CE8E0", Offset = "0x31CD2E0", VA = "0x1831CE8E0")]
@@ -139,9 +121,7 @@ namespace I2.Loc
 		[Address(RVA = "0x31CDE30", Offset = "0x31CC830", VA = "0x1831CDE30")]
 		public bool Check10()
 		{
-			bool a;
-			a = false;
-			return a;
+			return false;
 		}
 		[Token(Token = "0x6010932")]
 		[Address(RVA = "0x31CE780", Offset = "0x31CD180", VA = "0x1831CE780")]
@@ -150,25 +130,19 @@ namespace I2.Loc
 		[Address(RVA = "0x31CE660", Offset = "0x31CD060", VA = "0x1831CE660")]
 		public bool Check11()
 		{
-			bool a;
-			a = false;
-			return a;
+			return false;
 		}
 		[Token(Token = "0x6010934")]
 		[Address(RVA = "0x31CDC80", Offset = "0x31CC680", VA = "0x1831CDC80")]
 		public bool Check12()
 		{
-			bool a;
-			a = false;
-			return a;
+			return false;
 		}
 		[Token(Token = "0x6010935")]
 		[Address(RVA = "0x31CE160", Offset = "0x31CCB60", VA = "0x1831CE160")]
 		public bool Check13()
 		{
-			bool a;
-			a = false;
-			return a;
+			return false;
 		}
 		[Token(Token = "0x6010936")]
 		[Address(RVA = "0x31CD7F0", Offset = "0x31CC1F0", VA = "0x1831CD7F0")]
@@ -177,17 +151,13 @@ namespace I2.Loc
 		[Address(RVA = "0x31CE3E0", Offset = "0x31CCDE0", VA = "0x1831CE3E0")]
 		public bool Check14()
 		{
-			bool a;
-			a = false;
-			return a;
+			return false;
 		}
 		[Token(Token = "0x6010938")]
 		[Address(RVA = "0x31CE1F0", Offset = "0x31CCBF0", VA = "0x1831CE1F0")]
 		public bool Check15()
 		{
-			bool a;
-			a = false;
-			return a;
+			return false;
 		}
 		[Token(Token = "0x6010939")]
 		[Address(RVA = "0x31CD950", Offset = "0x31CC350", VA = "0x1831CD950")]
@@ -196,17 +166,13 @@ namespace I2.Loc
 		[Address(RVA = "0x31CDA20", Offset = "0x31CC420", VA = "0x1831CDA20")]
 		public bool Check16()
 		{
-			bool a;
-			a = false;
-			return a;
+			return false;
 		}
 		[Token(Token = "0x601093B")]
 		[Address(RVA = "0x31CE280", Offset = "0x31CCC80", VA = "0x1831CE280")]
 		public bool Check17()
 		{
-			bool a;
-			a = false;
-			return a;
+			return false;
 		}
 		[Token(Token = "0x601093C")]
 		[Address(RVA = "0x31CE310", Offset = "0x31CCD10", VA = "0x1831CE310")]
