@@ -2,14 +2,14 @@ using System;
 
 namespace Il2CppDummyDll
 {
-	/// <summary>The metadata token that the recovered member had in the original build.</summary>
+	/// <summary>The metadata token that the member had in the original build.</summary>
 	[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
 	public class TokenAttribute : Attribute
 	{
 		public string Token;
 	}
 
-	/// <summary>Where the recovered method's code stood in the original build.</summary>
+	/// <summary>Where the method's code stood in the original build.</summary>
 	[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
 	public class AddressAttribute : Attribute
 	{
@@ -18,14 +18,14 @@ namespace Il2CppDummyDll
 		public string VA;
 	}
 
-	/// <summary>The recovered field's offset in its object.</summary>
+	/// <summary>The field's offset in its object.</summary>
 	[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
 	public class FieldOffsetAttribute : Attribute
 	{
 		public string Offset;
 	}
 
-	/// <summary>An attribute of the original build that could not be recovered as itself.</summary>
+	/// <summary>An attribute of the original build that is not reproduced as itself.</summary>
 	[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
 	public class AttributeAttribute : Attribute
 	{
