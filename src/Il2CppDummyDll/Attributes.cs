@@ -2,14 +2,14 @@ using System;
 
 namespace Il2CppDummyDll
 {
-	/// <summary>The metadata token that the member had in the original build.</summary>
+	/// <summary>The member's metadata token.</summary>
 	[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
 	public class TokenAttribute : Attribute
 	{
 		public string Token;
 	}
 
-	/// <summary>Where the method's code stood in the original build.</summary>
+	/// <summary>Where the method's code stands in the built binary.</summary>
 	[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
 	public class AddressAttribute : Attribute
 	{
@@ -25,7 +25,7 @@ namespace Il2CppDummyDll
 		public string Offset;
 	}
 
-	/// <summary>An attribute of the original build that is not reproduced as itself.</summary>
+	/// <summary>An attribute that is kept by its name only.</summary>
 	[AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
 	public class AttributeAttribute : Attribute
 	{
