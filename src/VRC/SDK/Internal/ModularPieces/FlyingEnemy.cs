@@ -158,15 +158,11 @@ namespace VRC.SDK.Internal.ModularPieces {
 		}
 
 		bool HasTarget() {
-			bool result;
-			result = default(bool);
-			return result;
+			return default(bool);
 		}
 
 		bool IsValidTarget(UnityEngine.GameObject target) {
-			bool result;
-			result = default(bool);
-			return result;
+			return default(bool);
 		}
 
 		void FindTarget() {
@@ -179,9 +175,7 @@ namespace VRC.SDK.Internal.ModularPieces {
 		}
 
 		bool IsOwner() {
-			bool result;
-			result = default(bool);
-			return result;
+			return default(bool);
 		}
 
 		void TakeOwnership() {
@@ -227,9 +221,7 @@ namespace VRC.SDK.Internal.ModularPieces {
 		}
 
 		float DistanceTo(UnityEngine.Vector3 position) {
-			float result;
-			result = default(float);
-			return result;
+			return default(float);
 		}
 
 		void DeathState() {
@@ -259,15 +251,11 @@ namespace VRC.SDK.Internal.ModularPieces {
 		}
 
 		bool CanShoot() {
-			bool result;
-			result = default(bool);
-			return result;
+			return default(bool);
 		}
 
 		float AngleTo(UnityEngine.Vector3 position) {
-			float result;
-			result = default(float);
-			return result;
+			return default(float);
 		}
 
 		private void OnDrawGizmos() {
@@ -284,9 +272,7 @@ namespace VRC.SDK.Internal.ModularPieces {
 		}
 
 		bool IsPlayer(UnityEngine.GameObject target) {
-			bool result;
-			result = default(bool);
-			return result;
+			return default(bool);
 		}
 
 		void Respawn() {
