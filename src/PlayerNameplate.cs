@@ -75,10 +75,10 @@ public partial class PlayerNameplate : MonoBehaviour
     private AudioSource voiceAudioSource;
     private float voiceAmplitude;
 
-    public static float VoiceAmplitudeMulti = 10f;
-    public static float VolumeSizeSpeed = 0.2f;
-    public static float VoiceGlowMinSize = 5f;
-    public static float VoiceGlowMaxSize = 150f;
+    public static float VoiceAmplitudeMulti = DefaultVoiceAmplitudeMulti;
+    public static float VolumeSizeSpeed = DefaultVolumeSizeSpeed;
+    public static float VoiceGlowMinSize = DefaultVoiceGlowMinSize;
+    public static float VoiceGlowMaxSize = DefaultVoiceGlowMaxSize;
 
     /// <summary>
     /// One static tween serves every nameplate; each instance subscribes in Awake, so a change to
@@ -87,7 +87,7 @@ public partial class PlayerNameplate : MonoBehaviour
     public static TweenHelper.FloatTween VoiceGlowTween = new TweenHelper.FloatTween(-150f, 150f, 0.25f);
     private float smoothedVolume;
 
-    public static float VoicePulseSize = 400f;
+    public static float VoicePulseSize = DefaultVoicePulseSize;
     public static TweenHelper.FloatTween VoicePulseSizeTween =
         new TweenHelper.FloatTween(0f, 1f, 0.05f);
     public static TweenHelper.FloatTween VoicePulseAlphaTween = 
