@@ -250,9 +250,7 @@ public class TweenButton : MonoBehaviour, IPointerEnterHandler, IPointerExitHand
     {
         // The animated panel is the great-great-grandparent, one level above the style container,
         // so moving the button in the hierarchy changes what gets animated.
-        RectTransform target = transform.parent.parent.parent.parent.GetComponent<RectTransform>();
-
-        return target;
+        return transform.parent.parent.parent.parent.GetComponent<RectTransform>();
     }
 
     // Internal Tween
