@@ -27,7 +27,7 @@ public class ShowSliderValue : MonoBehaviour
             valueText.text = NamedValues[(int)Math.Round(value)];
         }
         catch (Exception) { // On any failure, fall back to the rounded numeric value.
-            valueText.text = Math.Round(value, 2).ToString(); ;
+            valueText.text = Math.Round(value, 2).ToString();
         }
     }
 
