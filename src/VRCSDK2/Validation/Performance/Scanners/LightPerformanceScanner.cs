@@ -21,7 +21,7 @@ namespace VRCSDK2.Validation.Performance.Scanners
             {
                 // A null or disabled light is left out of the metrics; the other lights are still
                 // measured.
-                if (!(components[i] != null) || !components[i].enabled)
+                if (components[i] == null || !components[i].enabled)
                 {
                     components.RemoveAt(i--);
                 }
