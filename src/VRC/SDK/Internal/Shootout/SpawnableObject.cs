@@ -42,17 +42,13 @@ namespace VRC.SDK.Internal.Shootout
         /// </summary>
         protected virtual bool ShouldDespawn()
         {
-            bool flag;
-            flag = default(bool);
-            return flag;
+            return default(bool);
         }
 
         [SpecialName]
         protected bool IsSpawned()
         {
-            bool flag;
-            flag = default(bool);
-            return flag;
+            return default(bool);
         }
 
         public virtual void OnSpawned()
@@ -98,17 +94,13 @@ namespace VRC.SDK.Internal.Shootout
         [SpecialName]
         protected bool HasSpawner()
         {
-            bool flag;
-            flag = default(bool);
-            return flag;
+            return default(bool);
         }
 
         [SpecialName]
         protected bool IsExpired()
         {
-            bool flag;
-            flag = default(bool);
-            return flag;
+            return default(bool);
         }
 
         protected virtual void OnExpired()
@@ -118,9 +110,7 @@ namespace VRC.SDK.Internal.Shootout
         [SpecialName]
         protected bool IsActive()
         {
-            bool flag;
-            flag = default(bool);
-            return flag;
+            return default(bool);
         }
 
         protected void StopTimer()
@@ -132,9 +122,7 @@ namespace VRC.SDK.Internal.Shootout
         /// </summary>
         protected virtual bool CanDespawn()
         {
-            bool flag;
-            flag = default(bool);
-            return flag;
+            return default(bool);
         }
 
         public virtual void Activate()
@@ -147,16 +135,12 @@ namespace VRC.SDK.Internal.Shootout
 
         public bool IsAvailable()
         {
-            bool flag;
-            flag = default(bool);
-            return flag;
+            return default(bool);
         }
 
         protected virtual bool CanSpawn()
         {
-            bool flag;
-            flag = default(bool);
-            return flag;
+            return default(bool);
         }
 
         protected void CancelTimer()
@@ -181,9 +165,7 @@ namespace VRC.SDK.Internal.Shootout
 
         public bool IsDeactivated()
         {
-            bool flag;
-            flag = default(bool);
-            return flag;
+            return default(bool);
         }
 
         protected virtual void OnDeactivate()
@@ -205,9 +187,7 @@ namespace VRC.SDK.Internal.Shootout
         [SpecialName]
         protected bool IsVisible()
         {
-            bool flag;
-            flag = default(bool);
-            return flag;
+            return default(bool);
         }
 
         protected virtual void Awake()
@@ -226,9 +206,7 @@ namespace VRC.SDK.Internal.Shootout
         {
             get
             {
-                bool flag;
-                flag = default(bool);
-                return flag;
+                return default(bool);
             }
         }
 
