@@ -123,9 +123,7 @@ public partial class Lasso : MonoBehaviour {
                     // starts at the player rather than at the lasso tip.
                     normalized = (projectileOrigin.transform.position -  owner.GetPosition()).normalized;
                         bool flag;
-                        int num;
-                        num = Physics.Raycast(owner.GetPosition(), normalized, out raycastHit, lassoDistance, bounceOffLayers) ? 1 : 0;
-                        flag = num != 0;
+                        flag = Physics.Raycast(owner.GetPosition(), normalized, out raycastHit, lassoDistance, bounceOffLayers);
                         if (flag)
                         {
                             // On a hit the target point is pulled back one unit along the aim,
