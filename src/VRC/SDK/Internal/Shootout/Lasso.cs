@@ -62,9 +62,9 @@ public partial class Lasso : MonoBehaviour {
         {
             if (lassoProjectile)
             {
-                float num;
-                num=(lassoProjectile.transform.position - projectileLocation).magnitude;
-                if (num > lassoDistance)
+                float distance;
+                distance=(lassoProjectile.transform.position - projectileLocation).magnitude;
+                if (distance > lassoDistance)
                 {
                     DestroyObjects();
                 }
@@ -117,19 +117,19 @@ public partial class Lasso : MonoBehaviour {
                     lassoProjectile.transform.position = rayCastLoc.transform.position;
                     lassoProjectile.transform.rotation = rayCastLoc.transform.rotation;
                     lassoProjectile.transform.localScale = new Vector3(0.1f, 0.1f, 0.1f);
-                    Vector3 normalized;
+                    Vector3 aimDirection;
                     RaycastHit raycastHit;
                     // Aim runs from the holder's position through projectileOrigin, so the cast
                     // starts at the player rather than at the lasso tip.
-                    normalized = (projectileOrigin.transform.position -  owner.GetPosition()).normalized;
+                    aimDirection = (projectileOrigin.transform.position -  owner.GetPosition()).normalized;
                         bool flag;
-                        flag = Physics.Raycast(owner.GetPosition(), normalized, out raycastHit, lassoDistance, bounceOffLayers);
+                        flag = Physics.Raycast(owner.GetPosition(), aimDirection, out raycastHit, lassoDistance, bounceOffLayers);
                         if (flag)
                         {
                             // On a hit the target point is pulled back one unit along the aim,
-                            // since normalized has length 1, so the rope stops short of the
+                            // since aimDirection has length 1, so the rope stops short of the
                             // surface.
-                            projectileLocation = raycastHit.point - normalized;
+                            projectileLocation = raycastHit.point - aimDirection;
                             // Damage and force apply only when the hit object carries a VRC_Pickup
                             // and the hit collider has a rigidbody; other surfaces just set the
                             // target point.
@@ -158,7 +158,7 @@ public partial class Lasso : MonoBehaviour {
                                     // The impulse is lassoSpeed along the aim, applied at the hit
                                     // object's transform position, so with the default 70 the push
                                     // is 70 units of impulse.
-                                    rigidbody.AddForceAtPosition(normalized * lassoSpeed, raycastHit.transform.position, ForceMode.Impulse);
+                                    rigidbody.AddForceAtPosition(aimDirection * lassoSpeed, raycastHit.transform.position, ForceMode.Impulse);
                                 }
                             }
                         }
@@ -166,7 +166,7 @@ public partial class Lasso : MonoBehaviour {
                         {
                             // With no hit the target is lassoDistance past projectileOrigin, e.g.
                             // 10 units ahead with the defaults.
-                            projectileLocation = projectileOrigin.transform.position + normalized * lassoDistance;
+                            projectileLocation = projectileOrigin.transform.position + aimDirection * lassoDistance;
                         }
                         // The direction points from the target back to rayCastLoc; the movement
                         // code negates it, so the projectile travels toward the target.
