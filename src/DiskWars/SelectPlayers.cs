@@ -1119,7 +1119,7 @@ namespace DiskWars
 			}
 			else
 			{
-				var discSpawn = Instantiate(hitSound) as GameObject;
+				var discSpawn = Instantiate(hitSound);
 
 				if (discSpawn != null)
 				{
