@@ -202,17 +202,17 @@ namespace DiskWars
 				// The label text is the only record of the current setting. The toggle compares
 				// against the exact "Off" string, so editing that wording in the scene or here
 				// breaks the toggle. Outside Normal mode the press is ignored.
-				var doubleDiscsTemp = doubleDiscsText.text == "Double Discs: Off";
-				doubleDiscsText.text = doubleDiscsTemp ? "Double Discs: On" : "Double Discs: Off";
-				doubleDiscs = doubleDiscsTemp;
+				var doubleDiscsOn = doubleDiscsText.text == "Double Discs: Off";
+				doubleDiscsText.text = doubleDiscsOn ? "Double Discs: On" : "Double Discs: Off";
+				doubleDiscs = doubleDiscsOn;
 			}
 		}
 
-		public void SyncDoubleDiscs(bool[] newDiscsText)
+		public void SyncDoubleDiscs(bool[] newDoubleDiscs)
 		{
 			// Only element 0 is read. A null or empty array throws here.
-			doubleDiscsText.text = newDiscsText[0] ? "Double Discs: On" : "Double Discs: Off";
-			doubleDiscs = newDiscsText[0];
+			doubleDiscsText.text = newDoubleDiscs[0] ? "Double Discs: On" : "Double Discs: Off";
+			doubleDiscs = newDoubleDiscs[0];
 		}
 
 		[RPC]
@@ -312,8 +312,8 @@ namespace DiskWars
 		{
 			// The int is cast without checking. A value outside the enum matches no case and
 			// leaves the label as it was.
-			var gameModeTemp = (GameModes)newGameMode;
-			switch (gameModeTemp)
+			var mode = (GameModes)newGameMode;
+			switch (mode)
 			{
 				case GameModes.Normal:
 					gameModeText.text = "Normal";
@@ -360,11 +360,11 @@ namespace DiskWars
 			Instance = this;
 		}
 
-		public void ArenaColor(int gameModeTemp)
+		public void ArenaColor(int newGameMode)
 		{
 			// Exactly one of the two arena roots is active after this call. Every mode except Team
 			// uses the normal arena.
-			if ((GameModes)gameModeTemp == GameModes.Team)
+			if ((GameModes)newGameMode == GameModes.Team)
 			{
 				normalArena.SetActive(false);
 				spleefArena.SetActive(true);
@@ -684,10 +684,10 @@ namespace DiskWars
 
 			// Same text-as-state toggle as double discs. The exact "Off" label decides the new
 			// value.
-			var playerBoundriesTemp = playerBoundriesText.text == "Player Boundries: Off";
-			playerBoundriesText.text = playerBoundriesTemp ? "Player Boundries: On" : "Player Boundries: Off";
+			var playerBoundriesOn = playerBoundriesText.text == "Player Boundries: Off";
+			playerBoundriesText.text = playerBoundriesOn ? "Player Boundries: On" : "Player Boundries: Off";
 			// 1 means boundaries on, 0 means off.
-			playerBoundriesInt = playerBoundriesTemp ? 1 : 0;
+			playerBoundriesInt = playerBoundriesOn ? 1 : 0;
 		}
 
 		[RPC]
@@ -1104,13 +1104,13 @@ namespace DiskWars
 
 			// Reuses an idle pooled sound object when one is found. Otherwise a new instance is
 			// created below.
-			var discSpawnLoc = UdonObjectPool.FindInactiveObject(hitSound, 5, whoShot);
+			var pooledSound = UdonObjectPool.FindInactiveObject(hitSound, 5, whoShot);
 
-			if (discSpawnLoc != null)
+			if (pooledSound != null)
 			{
-				discSpawnLoc.transform.position = discPosition;
-				discSpawnLoc.SetActive(true);
-				discSpawnLoc.TryGetComponent(out hitEffect);
+				pooledSound.transform.position = discPosition;
+				pooledSound.SetActive(true);
+				pooledSound.TryGetComponent(out hitEffect);
 				hitEffect.clip = hitSounds[randomIndex];
 				hitEffect.pitch = randomPitch;
 				// Playback waits two frames' worth of time, letting the position and activation
@@ -1119,13 +1119,13 @@ namespace DiskWars
 			}
 			else
 			{
-				var discSpawn = Instantiate(hitSound);
+				var newSound = Instantiate(hitSound);
 
-				if (discSpawn != null)
+				if (newSound != null)
 				{
-					discSpawn.transform.position = discPosition;
-					discSpawn.SetActive(true);
-					discSpawn.TryGetComponent(out hitEffect);
+					newSound.transform.position = discPosition;
+					newSound.SetActive(true);
+					newSound.TryGetComponent(out hitEffect);
 					hitEffect.clip = hitSounds[randomIndex];
 					hitEffect.pitch = randomPitch;
 					hitEffect.PlayDelayed(2f * Time.deltaTime);
