@@ -193,7 +193,7 @@ public partial class Lasso : MonoBehaviour {
                     lassoProjectile.gameObject.transform.Translate(-currentProjectileVelocityDirection * lassoSpeed * Time.deltaTime);
                     // Distance is measured from the target point, so travel stops once the
                     // projectile has passed more than lassoDistance beyond it.
-                    flag = ((lassoProjectile.gameObject.transform.position - projectileLocation).magnitude > lassoDistance) ? true : false;
+                    flag = (lassoProjectile.gameObject.transform.position - projectileLocation).magnitude > lassoDistance;
                     if (flag)
                     {
                         DestroyObjects();
