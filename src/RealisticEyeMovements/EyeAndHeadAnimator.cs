@@ -158,12 +158,11 @@ namespace RealisticEyeMovements
         public float maxEyeHorizAngleTowardsNose = 20f;
 
         /// <summary>
-        /// The [Range] of 2 to 3.5 matches kMinCrossEyeCorrection and kMaxCrossEyeCorrection, so
-        /// the inspector slider cannot reach the 0 the tooltip suggests for flat eyes; keep the
-        /// constants and attribute in step if the range changes.
+        /// The [Range] runs from kMinCrossEyeCorrection to kMaxCrossEyeCorrection (2 to 3.5), so
+        /// the inspector slider cannot reach the 0 the tooltip suggests for flat eyes.
         /// </summary>
         [Tooltip("Determines the cross-eye correction on this character. In actuality, the eyes use separate motors, and humans have divergence but not convergence because looking inward is a possibility. This means each eye has a different angle to look and must compensate at different rates. If the character has flat texture eyeballs (usually found on lower quality character models), this should be set to 0 because there won't be any depth in the iris. If the character is non-human or the eyeballs look out of sync, adjust this number up or down to make it align well. In the end, the farther the eyes are apart, the higher this number must be.")]
-        [Range(2.0f, 3.5f)]
+        [Range(kMinCrossEyeCorrection, kMaxCrossEyeCorrection)]
         public float crossEyeCorrection = 2f;
 
         [Tooltip("User-set value for nervousness. This makes the eyes move with more or less stability. The nervousness level is proportioned to the MAX_EYE_HORIZ_ANGLE value. 0.1 is steady, 0.2 is just fine, 0.4+ is pretty nervous")]
