@@ -35,7 +35,6 @@ namespace I2.Loc
 		[Address(RVA = "0x31CDF30", Offset = "0x31CC930", VA = "0x1831CDF30")]
 		public bool Check1()
 		{
-			// It never returns anything other than false.
 			return false;
 		}
 		[Token(Token = "0x601091F")]
